@@ -11,9 +11,6 @@ namespace WindowsFormsApplication1 {
   using System.Security.Permissions;
   using System.Windows.Forms;
   using System.Xml.Serialization;
-  using ast;
-  using astcom;
-  using astcsp;
   using CSharpWin;
 
   public partial class Main : System.Windows.Forms.Form {

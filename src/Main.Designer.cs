@@ -5,7 +5,6 @@ namespace WindowsFormsApplication1 {
   using System.Media;
   using System.Resources;
   using System.Windows.Forms;
-  using ExtensionMethods;
   using System.ComponentModel;
   using System.Collections.Generic;
 

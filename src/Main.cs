@@ -725,7 +725,7 @@ namespace WindowsFormsApplication1
         this.lb03 = new System.Windows.Forms.Label();
         this.label1 = new System.Windows.Forms.Label();
         this.progressBar1 = new System.Windows.Forms.ProgressBar();
-        this.serialPort1 = new System.IO.Ports.SerialPort(this.components);
+        this.serialPort1 = new WindowsFormsApplication1.comport(this.components);
         this.timer1 = new System.Windows.Forms.Timer(this.components);
         this.timer2 = new System.Windows.Forms.Timer(this.components);
         this.timer3 = new System.Windows.Forms.Timer(this.components);

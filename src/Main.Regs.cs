@@ -1,0 +1,211 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+using CSharpWin;
+
+namespace WindowsFormsApplication1
+{
+    public partial class Main : Form
+    {
+        // The DSP's registers 0x000-0x1FF as the program holds them. Every control, the device
+        // link, the files and undo/redo read and write this one array.
+        public int[] reg = new int[0x200];
+        // The controls whose name carries a register: tbXX sliders, lbXX labels, ibXXX boxes,
+        // comboBoxXX selectors.
+        Dictionary<int, List<Control>> regctl = new Dictionary<int, List<Control>>();
+        // What a register holds: 'g' band gain, 'f' band frequency, 'q' band Q, 'h' a filter
+        // corner in Hz; any other register holds its control's value as it is.
+        Dictionary<int, char> regkind = new Dictionary<int, char>();
+        // True while controls are being set from the registers, so their handlers write nothing.
+        public bool showing;
+        // Undo steps {register, old value, new value}; undopos of them are applied.
+        public List<int[]> undolist = new List<int[]>();
+        public int undopos;
+        Helper helper = new Helper();
+
+        /// <summary>
+        /// The register a control's name carries in hex (tb43, ib141, comboBoxA9, tb26x), or -1.
+        /// </summary>
+        public static int regof(string name)
+        {
+            foreach (string p in new string[] { "comboBox", "tb", "lb", "ib" })
+            {
+                if (name.StartsWith(p))
+                {
+                    string hex = name.Substring(p.Length).TrimEnd('x');
+                    int a;
+                    if (hex.Length > 0 && hex.Length <= 3 && int.TryParse(hex, System.Globalization.NumberStyles.HexNumber, null, out a))
+                        return a;
+                    return -1;
+                }
+            }
+            return -1;
+        }
+
+        /// <summary>
+        /// Finds the controls of every register, what each register holds, and its start value
+        /// from the sliders as the designer set them.
+        /// </summary>
+        void bindregs()
+        {
+            foreach (FieldInfo f in typeof(Main).GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+            {
+                Control c = f.GetValue(this) as Control;
+                int a = c == null ? -1 : regof(f.Name);
+                if (a < 0 || a >= reg.Length)
+                    continue;
+                if (!regctl.ContainsKey(a))
+                    regctl[a] = new List<Control>();
+                regctl[a].Add(c);
+                TrackBarEx t = c as TrackBarEx;
+                if (t != null && t.Minimum == -240)
+                {
+                    regkind[a] = 'g';
+                    regkind[a - 1] = 'f';
+                    regkind[a + 1] = 'q';
+                }
+                else if (t != null && t.Maximum >= 15200)
+                {
+                    regkind[a] = 'h';
+                }
+            }
+            foreach (KeyValuePair<int, List<Control>> r in regctl)
+            {
+                foreach (Control c in r.Value)
+                {
+                    TrackBarEx t = c as TrackBarEx;
+                    if (t != null)
+                        reg[r.Key] = tocode(r.Key, kindof(r.Key) == 'g' ? t.Value / 10.0 : t.Value);
+                }
+            }
+            // Bands start spread over the range, each run of bands on its own, with Q 1.
+            foreach (KeyValuePair<int, char> k in regkind)
+            {
+                if (k.Value != 'f')
+                    continue;
+                int first = k.Key, last = k.Key;
+                while (kindof(first - 3) == 'f') first -= 3;
+                while (kindof(last + 3) == 'f') last += 3;
+                int n = (last - first) / 3;
+                reg[k.Key] = n == 0 ? 131 : 30 + (k.Key - first) / 3 * 190 / n;
+                reg[k.Key + 2] = 10;
+            }
+        }
+
+        public char kindof(int addr)
+        {
+            char k;
+            return regkind.TryGetValue(addr, out k) ? k : 'r';
+        }
+
+        /// <summary>The register code of a value in the register's unit (dB, Hz, Q).</summary>
+        public int tocode(int addr, double v)
+        {
+            switch (kindof(addr))
+            {
+                case 'g': return Helper.DBToIntVal(v);
+                case 'f':
+                case 'h': return Helper.HZToIntVal(v);
+                case 'q': return Helper.QToIntVal(v);
+                default: return (int)v;
+            }
+        }
+
+        /// <summary>The value of a register code in the register's unit (dB, Hz, Q).</summary>
+        public double fromcode(int addr, int code)
+        {
+            switch (kindof(addr))
+            {
+                case 'g': return Helper.hexValueToDB(code);
+                case 'f':
+                case 'h': return helper.hexValueTOHZ(code.ToString("X"));
+                case 'q': return Helper.IntToQ(code);
+                default: return code;
+            }
+        }
+
+        /// <summary>
+        /// The one write path of a change made on the pages: the register, its controls, the
+        /// undo list and the DSP.
+        /// </summary>
+        public void setreg(int addr, int val)
+        {
+            if (reg[addr] != val)
+            {
+                undolist.RemoveRange(undopos, undolist.Count - undopos);
+                undolist.Add(new int[] { addr, reg[addr], val });
+                undopos = undolist.Count;
+                reg[addr] = val;
+                send_reg(addr, val);
+            }
+            showreg(addr);
+        }
+
+        /// <summary>Shows a register on its controls, without writing it anywhere.</summary>
+        public void showreg(int addr)
+        {
+            bool was = showing;
+            showing = true;
+            try
+            {
+                List<Control> cs;
+                if (regctl.TryGetValue(addr, out cs))
+                {
+                    foreach (Control c in cs)
+                        showctl(c, addr);
+                }
+                showswitch(addr);
+            }
+            finally
+            {
+                showing = was;
+            }
+            showeq(addr);
+        }
+
+        public void showall()
+        {
+            for (int a = 0; a < reg.Length; a++)
+                showreg(a);
+        }
+
+        void showctl(Control c, int addr)
+        {
+            int code = reg[addr];
+            double v = fromcode(addr, code);
+            TrackBarEx t = c as TrackBarEx;
+            ComboBox cb = c as ComboBox;
+            if (t != null)
+            {
+                int sv = kindof(addr) == 'g' ? (int)Math.Round(v * 10) : (int)v;
+                t.Value = Math.Max(t.Minimum, Math.Min(t.Maximum, sv));
+            }
+            else if (cb != null)
+            {
+                cb.SelectedIndex = code < cb.Items.Count ? code : -1;
+            }
+            else
+            {
+                c.Text = unittext(addr);
+            }
+        }
+
+        /// <summary>A register's value as its label or box shows it.</summary>
+        public string unittext(int addr)
+        {
+            double v = fromcode(addr, reg[addr]);
+            switch (kindof(addr))
+            {
+                case 'g': return v.ToString("0.0");
+                case 'q': return v.ToString("0.0#");
+                default: return v.ToString();
+            }
+        }
+
+        // Shows a register on the switches that stand for it (issue on switches and selectors).
+        partial void showswitch(int addr);
+        // Redraws the EQ charts that show a register (issue on EQ charts).
+        partial void showeq(int addr);
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace WindowsFormsApplication1.Tests
+{
+    // Reaches Main's private handlers and members the way the designer's wiring does.
+    static class Ui
+    {
+        public static object Call(object target, string name, params object[] args)
+        {
+            MethodInfo m = target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            try
+            {
+                return m.Invoke(target, args);
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        public static MouseEventArgs Left(int x = 1, int y = 1)
+        {
+            return new MouseEventArgs(MouseButtons.Left, 1, x, y, 0);
+        }
+    }
+}

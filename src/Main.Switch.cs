@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 
 namespace WindowsFormsApplication1
@@ -52,6 +51,7 @@ namespace WindowsFormsApplication1
         Dictionary<Control, int[]> swof = new Dictionary<Control, int[]>();
         Dictionary<Control, Color> swoff = new Dictionary<Control, Color>();
 
+        // Finds the switches of the table; the first showswitch (showall in the constructor) calls it.
         void bindswitch()
         {
             swctl = new Dictionary<int, Control[]>();

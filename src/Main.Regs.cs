@@ -15,7 +15,8 @@ namespace WindowsFormsApplication1
         // comboBoxXX selectors.
         Dictionary<int, List<Control>> regctl = new Dictionary<int, List<Control>>();
         // What a register holds: 'g' band gain, 'f' band frequency, 'q' band Q, 'h' a filter
-        // corner in Hz; any other register holds its control's value as it is.
+        // corner in Hz, 'c' the -9..9 slider tb0C kept as 0..18; any other register holds its
+        // control's value as it is.
         Dictionary<int, char> regkind = new Dictionary<int, char>();
         // True while controls are being set from the registers, so their handlers write nothing.
         public bool showing;
@@ -29,6 +30,9 @@ namespace WindowsFormsApplication1
         /// </summary>
         public static int regof(string name)
         {
+            int r;
+            if (regnames.TryGetValue(name, out r))
+                return r;
             foreach (string p in new string[] { "comboBox", "tb", "lb", "ib" })
             {
                 if (name.StartsWith(p))
@@ -42,6 +46,9 @@ namespace WindowsFormsApplication1
             }
             return -1;
         }
+
+        // Controls whose name carries no register, and the free register each one edits.
+        static Dictionary<string, int> regnames = new Dictionary<string, int> { { "GainBox", 0x5E } };
 
         /// <summary>
         /// Finds the controls of every register, what each register holds, and its start value
@@ -68,6 +75,10 @@ namespace WindowsFormsApplication1
                 else if (t != null && t.Maximum >= 15200)
                 {
                     regkind[a] = 'h';
+                }
+                else if (t != null && t.Minimum < 0)
+                {
+                    regkind[a] = 'c';
                 }
             }
             foreach (KeyValuePair<int, List<Control>> r in regctl)
@@ -108,6 +119,7 @@ namespace WindowsFormsApplication1
                 case 'f':
                 case 'h': return Helper.HZToIntVal(v);
                 case 'q': return Helper.QToIntVal(v);
+                case 'c': return (int)v + 9;
                 default: return (int)v;
             }
         }
@@ -121,6 +133,7 @@ namespace WindowsFormsApplication1
                 case 'f':
                 case 'h': return helper.hexValueTOHZ(code.ToString("X"));
                 case 'q': return Helper.IntToQ(code);
+                case 'c': return code - 9;
                 default: return code;
             }
         }
@@ -173,13 +186,11 @@ namespace WindowsFormsApplication1
         void showctl(Control c, int addr)
         {
             int code = reg[addr];
-            double v = fromcode(addr, code);
             TrackBarEx t = c as TrackBarEx;
             ComboBox cb = c as ComboBox;
             if (t != null)
             {
-                int sv = kindof(addr) == 'g' ? (int)Math.Round(v * 10) : (int)v;
-                t.Value = Math.Max(t.Minimum, Math.Min(t.Maximum, sv));
+                t.Value = Math.Max(t.Minimum, Math.Min(t.Maximum, slidval(addr, code)));
             }
             else if (cb != null)
             {
@@ -191,7 +202,34 @@ namespace WindowsFormsApplication1
             }
         }
 
-        /// <summary>A register's value as its label or box shows it.</summary>
+        /// <summary>The slider position of a register code (gain sliders run in tenths of a dB).</summary>
+        public int slidval(int addr, int code)
+        {
+            double v = fromcode(addr, code);
+            return kindof(addr) == 'g' ? (int)Math.Round(v * 10) : (int)v;
+        }
+
+        /// <summary>The slider of a register, or null.</summary>
+        public TrackBarEx slider(int addr)
+        {
+            List<Control> cs;
+            if (regctl.TryGetValue(addr, out cs))
+            {
+                foreach (Control c in cs)
+                {
+                    if (c is TrackBarEx)
+                        return (TrackBarEx)c;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// A register's value as its label or box shows it. A plain slider's label shows the unit
+        /// its range implies: the 0..86 levels in dB up to 0, tbE6 (67..127) in dB around 97, the
+        /// field sliders (0..511) around 256, delays (up to 180..239) in ms, 0..99 in %; the
+        /// other ranges are steps shown as they are.
+        /// </summary>
         public string unittext(int addr)
         {
             double v = fromcode(addr, reg[addr]);
@@ -199,6 +237,17 @@ namespace WindowsFormsApplication1
             {
                 case 'g': return v.ToString("0.0");
                 case 'q': return v.ToString("0.0#");
+            }
+            TrackBarEx t = slider(addr);
+            switch (t == null ? 0 : t.Maximum)
+            {
+                case 86: return (v - 86) + "dB";
+                case 127: return (v - 97) + "dB";
+                case 511: return (v - 256).ToString();
+                case 180:
+                case 186:
+                case 239: return v + "ms";
+                case 99: return v + "%";
                 default: return v.ToString();
             }
         }

@@ -6,10 +6,11 @@ namespace WindowsFormsApplication1.Tests
 {
     public class ParamTests
     {
-        static void type(Main m, TextBox b, string text)
+        // Types a value in a box and presses Enter; ib40/ib41/ib42_KeyPress as the box is wired.
+        static void type(Main m, TextBox b, string text, string keypress = "ib40_KeyPress")
         {
             b.Text = text;
-            Ui.Call(m, "ib40_KeyPress", b, new KeyPressEventArgs('\r'));
+            Ui.Call(m, keypress, b, new KeyPressEventArgs('\r'));
         }
 
         [Fact]
@@ -45,7 +46,7 @@ namespace WindowsFormsApplication1.Tests
                 Ui.Call(m.tb141, "OnKeyDown", new KeyEventArgs(Keys.Left));
                 Assert.Equal(106, m.reg[0x141]);
                 Assert.Equal(-62, m.tb141.Value);
-                type(m, m.ib141, "3.4");
+                type(m, m.ib141, "3.4", "ib41_KeyPress");
                 Assert.Equal(58, m.reg[0x141]);
                 Assert.Equal(34, m.tb141.Value);
             }
@@ -83,11 +84,11 @@ namespace WindowsFormsApplication1.Tests
                 type(m, m.ib140, "30000");
                 Assert.Equal(255, m.reg[0x140]);
                 Assert.Equal("20023", m.ib140.Text);
-                type(m, m.ib142, "2.5");
+                type(m, m.ib142, "2.5", "ib42_KeyPress");
                 Assert.Equal(25, m.reg[0x142]);
-                type(m, m.ib142, "0");
+                type(m, m.ib142, "0", "ib42_KeyPress");
                 Assert.Equal("0.1", m.ib142.Text);
-                type(m, m.ib141, "-99");
+                type(m, m.ib141, "-99", "ib41_KeyPress");
                 Assert.Equal(195, m.reg[0x141]);
                 Assert.Equal(-240, m.tb141.Value);
             }

@@ -16,6 +16,30 @@ namespace WindowsFormsApplication1
         {
         }
 
+        // Placeholders for the link's preset calls that issue 7 uses (the link's own replace them).
+        public bool getall()
+        {
+            return false;
+        }
+
+        public void sendall()
+        {
+        }
+
+        public bool dsp_recall(int n)
+        {
+            return false;
+        }
+
+        public bool dsp_store(int n, string pw)
+        {
+            return false;
+        }
+
+        public void dsp_name(int i, string name)
+        {
+        }
+
         private void comm_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
         }

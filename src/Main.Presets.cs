@@ -1,0 +1,309 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Windows.Forms;
+
+namespace WindowsFormsApplication1
+{
+    // Presets on the DSP with their names and lock password, setting files, undo/redo.
+    public partial class Main : Form
+    {
+        // Names of the 15 presets, the lock password last (index 15).
+        public string[] pdspname = new string[] { "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "" };
+        // The current preset as the dialogs code it: 16 - preset number (P01 = 15); 0 = none.
+        public int pmode;
+        // The DSP's lock password, and the one a person typed in SaveModeSelect's tp16.
+        public string savepw = "";
+        public string usersavepw = "";
+        // Shows a message; tests put a recorder here instead of the modal box.
+        public Action<string> tell = s => MessageBox.Show(s);
+
+        void msg(string cn, string en)
+        {
+            tell(languige == 0 ? cn : en);
+        }
+
+        // True while the DSP holds a password that the typed one does not match.
+        bool locked()
+        {
+            return savepw != "" && usersavepw != savepw;
+        }
+
+        // ModeSelect passes a preset as 16 - its number in hex: recall it on the DSP.
+        public void loadMode(string mode)
+        {
+            int c = Convert.ToInt32(mode, 16);
+            if (c < 1 || c > 15)
+                return;
+            if (!dsp_recall(16 - c))
+            {
+                msg("调用失败，请检查连接", "Recall failed, check the connection");
+                return;
+            }
+            pmode = c;
+            showname();
+            showpp();
+        }
+
+        // SaveModeSelect passes a preset as 16 - its number in hex: store the settings there.
+        public void saveMode(string mode)
+        {
+            int c = Convert.ToInt32(mode, 16);
+            if (c < 1 || c > 15)
+                return;
+            if (locked())
+            {
+                msg("密码错误，不能保存", "Wrong password, cannot store");
+                return;
+            }
+            if (!dsp_store(16 - c, usersavepw))
+            {
+                msg("保存失败，请检查连接和密码", "Store failed, check the connection and password");
+                return;
+            }
+            pmode = c;
+            showname();
+        }
+
+        // Sends the 15 names, and the password when a new one of 6 characters was typed.
+        public void send_pname()
+        {
+            if (!locked())
+            {
+                for (int i = 0; i < 15; i++)
+                    dsp_name(i, pdspname[i] ?? "");
+                string pw = pdspname[15] ?? "";
+                if (connected && pw.Length == 6 && pw != savepw)
+                {
+                    dsp_name(15, pw);
+                    savepw = usersavepw = pw;
+                }
+            }
+            pdspname[15] = savepw;
+            showname();
+        }
+
+        // Sends one name: n = 1..15 names preset n, 0 is the lock password.
+        public void send_now_pname(int n, string name)
+        {
+            if (locked())
+            {
+                msg("密码错误，不能改名", "Wrong password, cannot rename");
+                showname();
+                return;
+            }
+            int i = n == 0 ? 15 : n - 1;
+            pdspname[i] = name;
+            dsp_name(i, name);
+        }
+
+        // The current preset's name in panel7.
+        void showname()
+        {
+            dspname.Text = pmode == 0 ? "" : pdspname[15 - pmode];
+        }
+
+        // The names into a preset dialog's tp01..tp15, read fresh from the DSP when connected.
+        void dlgnames(Form f)
+        {
+            getall();
+            for (int i = 0; i < 15; i++)
+                f.Controls["tp" + (i + 1).ToString("00")].Text = pdspname[i];
+        }
+
+        private void mdsp_Click(object sender, MouseEventArgs e)
+        {
+            ModeSelect f = new ModeSelect();
+            f.mfrm = this;
+            dlgnames(f);
+            f.ShowDialog(this);
+        }
+
+        // The store dialog; mlock stores over the current preset only, mlockas as any preset.
+        SaveModeSelect lockdlg(bool over)
+        {
+            SaveModeSelect f = new SaveModeSelect();
+            f.frm = this;
+            dlgnames(f);
+            f.tp16.Visible = f.pwlb.Visible = true;
+            if (!locked())
+                f.pwlb.Text = "OK";
+            for (int i = 0; i < 15; i++)
+                f.Controls["bp" + (i + 1).ToString("00")].Enabled = !over || pmode == 0 || i == 15 - pmode;
+            return f;
+        }
+
+        private void mlock_Click(object sender, MouseEventArgs e)
+        {
+            lockdlg(true).ShowDialog(this);
+        }
+
+        private void mlockas_Click(object sender, MouseEventArgs e)
+        {
+            lockdlg(false).ShowDialog(this);
+        }
+
+        private void dspname_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == '\r')
+                dspname_Leave(sender, e);
+            if ((e.KeyChar < '!' || e.KeyChar > '~') && e.KeyChar != 0x08)
+                e.Handled = true;
+        }
+
+        private void dspname_Leave(object sender, EventArgs e)
+        {
+            string s = dspname.Text;
+            if (s.Length > 12)
+                s = s.Substring(0, 12);
+            if (pmode != 0 && s != pdspname[15 - pmode])
+                send_now_pname(16 - pmode, s);
+            showname();
+        }
+
+        // Without a current preset there is no name to edit.
+        private void dspname_MouseDown(object sender, MouseEventArgs e)
+        {
+            dspname.ReadOnly = pmode == 0;
+        }
+
+        private void msave_Click(object sender, MouseEventArgs e)
+        {
+            SaveFileDialog d = new SaveFileDialog();
+            d.Filter = "DSP (*.dsp)|*.dsp|*.*|*.*";
+            if (d.ShowDialog(this) == DialogResult.OK)
+                msavefile(d.FileName);
+        }
+
+        private void mopen_Click(object sender, MouseEventArgs e)
+        {
+            OpenFileDialog d = new OpenFileDialog();
+            d.Filter = "DSP (*.dsp)|*.dsp|*.*|*.*";
+            if (d.ShowDialog(this) == DialogResult.OK)
+                mopenfile(d.FileName);
+        }
+
+        // Every register as "addr=value" in hex, then the names N0..N14; N15 (the password) stays empty.
+        public void msavefile(string path)
+        {
+            List<string> l = new List<string>();
+            for (int a = 0; a < reg.Length; a++)
+                l.Add(a.ToString("X") + "=" + reg[a].ToString("X"));
+            for (int i = 0; i < 16; i++)
+                l.Add("N" + i + "=" + (i < 15 ? pdspname[i] : ""));
+            try
+            {
+                File.WriteAllLines(path, l);
+            }
+            catch (Exception)
+            {
+                msg("文件保存失败", "Cannot save the file");
+            }
+        }
+
+        // Puts a file of msavefile back onto the pages and the DSP; false for a file that is not one.
+        public bool mopenfile(string path)
+        {
+            List<int[]> rs = new List<int[]>();
+            string[] ns = new string[15];
+            try
+            {
+                foreach (string line in File.ReadAllLines(path))
+                {
+                    string t = line.Trim();
+                    int k = t.IndexOf('='), a, v;
+                    if (t == "")
+                        continue;
+                    if (k > 1 && t[0] == 'N' && int.TryParse(t.Substring(1, k - 1), out a) && a >= 0 && a < 16)
+                    {
+                        if (a < 15)
+                            ns[a] = t.Substring(k + 1);
+                    }
+                    else if (k > 0 && int.TryParse(t.Substring(0, k), System.Globalization.NumberStyles.HexNumber, null, out a) && a < reg.Length
+                        && int.TryParse(t.Substring(k + 1), System.Globalization.NumberStyles.HexNumber, null, out v) && v >= 0)
+                        rs.Add(new int[] { a, v });
+                    else
+                        throw new FormatException();
+                }
+                if (rs.Count == 0)
+                    throw new FormatException();
+            }
+            catch (Exception)
+            {
+                msg("不是设置文件或无法读取", "Not a settings file or cannot be read");
+                return false;
+            }
+            foreach (int[] r in rs)
+                setreg(r[0], r[1]);
+            for (int i = 0; i < 15; i++)
+                if (ns[i] != null)
+                    pdspname[i] = ns[i];
+            send_pname();
+            showpp();
+            return true;
+        }
+
+        // Undo/redo write a register back without recording it again.
+        void putreg(int addr, int val)
+        {
+            reg[addr] = val;
+            send_reg(addr, val);
+            showreg(addr);
+            if (addr == 0x25)
+                showpp();
+        }
+
+        private void undo_Click(object sender, MouseEventArgs e)
+        {
+            if (undopos > 0)
+            {
+                int[] u = undolist[--undopos];
+                putreg(u[0], u[1]);
+            }
+        }
+
+        private void redo_Click(object sender, MouseEventArgs e)
+        {
+            if (undopos < undolist.Count)
+            {
+                int[] u = undolist[undopos++];
+                putreg(u[0], u[2]);
+            }
+        }
+
+        // pp01..pp04 on ppinf pick one of four settings of register 0x25 (0..3), next to
+        // tb26x (register 0x26, 0..4, through tbs).
+        private void pp01_Click(object sender, EventArgs e)
+        {
+            setreg(0x25, 0);
+        }
+
+        private void pp02_Click(object sender, EventArgs e)
+        {
+            setreg(0x25, 1);
+        }
+
+        private void pp03_Click(object sender, EventArgs e)
+        {
+            setreg(0x25, 2);
+        }
+
+        private void pp04_Click(object sender, EventArgs e)
+        {
+            setreg(0x25, 3);
+        }
+
+        void showpp()
+        {
+            RadioButton[] p = { pp01, pp02, pp03, pp04 };
+            if (reg[0x25] < 4)
+                p[reg[0x25]].Checked = true;
+        }
+
+        // Shows or hides ppinf (undo/redo, pp01..pp04, tb26x and the link's progress).
+        private void button37_Click(object sender, MouseEventArgs e)
+        {
+            ppinf.Visible = !ppinf.Visible;
+        }
+    }
+}

@@ -295,33 +295,53 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// Sets the registers of a setting file through setreg. A file that is not one (or holds
-        /// registers outside only, when given) gives a message, changes nothing and returns false.
+        /// Sets the registers of a setting file through setreg, and the preset names (N0..N14)
+        /// of a whole-settings file. A file that is not one (or holds registers outside only,
+        /// when given) gives a message, changes nothing and returns false.
         /// </summary>
         public bool loadregs(string path, List<int> only = null)
         {
             List<int[]> l = new List<int[]>();
-            foreach (string s in File.ReadAllLines(path))
+            string[] ns = new string[16];
+            try
             {
-                if (s.Trim() == "")
-                    continue;
-                string[] kv = s.Split('=');
-                int a, v;
-                if (kv.Length != 2 || !int.TryParse(kv[0].Trim(), NumberStyles.HexNumber, null, out a) || a >= reg.Length
-                    || !int.TryParse(kv[1].Trim(), NumberStyles.HexNumber, null, out v) || only != null && !only.Contains(a))
+                foreach (string s in File.ReadAllLines(path))
                 {
-                    l.Clear();
-                    break;
+                    if (s.Trim() == "")
+                        continue;
+                    string[] kv = s.Split(new char[] { '=' }, 2);
+                    int a, v;
+                    if (kv.Length == 2 && only == null && kv[0].StartsWith("N") && int.TryParse(kv[0].Substring(1), out a) && a >= 0 && a < 16)
+                    {
+                        ns[a] = kv[1];
+                        continue;
+                    }
+                    if (kv.Length != 2 || !int.TryParse(kv[0].Trim(), NumberStyles.HexNumber, null, out a) || a >= reg.Length
+                        || !int.TryParse(kv[1].Trim(), NumberStyles.HexNumber, null, out v) || only != null && !only.Contains(a))
+                    {
+                        l.Clear();
+                        break;
+                    }
+                    l.Add(new int[] { a, v });
                 }
-                l.Add(new int[] { a, v });
+            }
+            catch (Exception)
+            {
+                l.Clear();
             }
             if (l.Count == 0)
             {
-                MessageBox.Show(languige == 0 ? "文件格式不对" : "Not a setting file");
+                msg("不是设置文件或无法读取", "Not a settings file or cannot be read");
                 return false;
             }
             foreach (int[] r in l)
                 setreg(r[0], r[1]);
+            if (ns[0] != null)
+            {
+                // The lock password (N15) never comes from a file.
+                Array.Copy(ns, pdspname, 15);
+                send_pname();
+            }
             return true;
         }
 

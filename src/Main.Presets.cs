@@ -42,7 +42,6 @@ namespace WindowsFormsApplication1
             }
             pmode = c;
             showname();
-            showpp();
         }
 
         // SaveModeSelect passes a preset as 16 - its number in hex: store the settings there.
@@ -187,13 +186,12 @@ namespace WindowsFormsApplication1
         public void msavefile(string path)
         {
             List<string> l = new List<string>();
-            for (int a = 0; a < reg.Length; a++)
-                l.Add(a.ToString("X") + "=" + reg[a].ToString("X"));
             for (int i = 0; i < 16; i++)
                 l.Add("N" + i + "=" + (i < 15 ? pdspname[i] : ""));
             try
             {
-                File.WriteAllLines(path, l);
+                saveregs(path, System.Linq.Enumerable.Range(0, reg.Length));
+                File.AppendAllLines(path, l);
             }
             catch (Exception)
             {
@@ -201,46 +199,10 @@ namespace WindowsFormsApplication1
             }
         }
 
-        // Puts a file of msavefile back onto the pages and the DSP; false for a file that is not one.
+        // Puts a file of msavefile back onto the pages, the names and the DSP.
         public bool mopenfile(string path)
         {
-            List<int[]> rs = new List<int[]>();
-            string[] ns = new string[15];
-            try
-            {
-                foreach (string line in File.ReadAllLines(path))
-                {
-                    string t = line.Trim();
-                    int k = t.IndexOf('='), a, v;
-                    if (t == "")
-                        continue;
-                    if (k > 1 && t[0] == 'N' && int.TryParse(t.Substring(1, k - 1), out a) && a >= 0 && a < 16)
-                    {
-                        if (a < 15)
-                            ns[a] = t.Substring(k + 1);
-                    }
-                    else if (k > 0 && int.TryParse(t.Substring(0, k), System.Globalization.NumberStyles.HexNumber, null, out a) && a < reg.Length
-                        && int.TryParse(t.Substring(k + 1), System.Globalization.NumberStyles.HexNumber, null, out v) && v >= 0)
-                        rs.Add(new int[] { a, v });
-                    else
-                        throw new FormatException();
-                }
-                if (rs.Count == 0)
-                    throw new FormatException();
-            }
-            catch (Exception)
-            {
-                msg("不是设置文件或无法读取", "Not a settings file or cannot be read");
-                return false;
-            }
-            foreach (int[] r in rs)
-                setreg(r[0], r[1]);
-            for (int i = 0; i < 15; i++)
-                if (ns[i] != null)
-                    pdspname[i] = ns[i];
-            send_pname();
-            showpp();
-            return true;
+            return loadregs(path);
         }
 
         // Undo/redo write a register back without recording it again.
@@ -249,8 +211,6 @@ namespace WindowsFormsApplication1
             reg[addr] = val;
             send_reg(addr, val);
             showreg(addr);
-            if (addr == 0x25)
-                showpp();
         }
 
         private void undo_Click(object sender, MouseEventArgs e)
@@ -271,33 +231,25 @@ namespace WindowsFormsApplication1
             }
         }
 
-        // pp01..pp04 on ppinf pick one of four settings of register 0x25 (0..3), next to
-        // tb26x (register 0x26, 0..4, through tbs).
+        // pp01..pp04 on ppinf: register 0x25 in the switch table.
         private void pp01_Click(object sender, EventArgs e)
         {
-            setreg(0x25, 0);
+            sw(sender);
         }
 
         private void pp02_Click(object sender, EventArgs e)
         {
-            setreg(0x25, 1);
+            sw(sender);
         }
 
         private void pp03_Click(object sender, EventArgs e)
         {
-            setreg(0x25, 2);
+            sw(sender);
         }
 
         private void pp04_Click(object sender, EventArgs e)
         {
-            setreg(0x25, 3);
-        }
-
-        void showpp()
-        {
-            RadioButton[] p = { pp01, pp02, pp03, pp04 };
-            if (reg[0x25] < 4)
-                p[reg[0x25]].Checked = true;
+            sw(sender);
         }
 
         // Shows or hides ppinf (undo/redo, pp01..pp04, tb26x and the link's progress).

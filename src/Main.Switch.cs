@@ -44,6 +44,8 @@ namespace WindowsFormsApplication1
             { 0xBD, "radioButton55 radioButton56 radioButton57 radioButton58 radioButton59 radioButton60 radioButton61 radioButton62" },
             // The preset buttons of panel24: the chosen one DarkRed.
             { 0xBE, "button9 button10 button11 button12 button13 button14 button15 button16 button17 button18 button19 button20 button21 button22 button23 button24 button25" },
+            // ppinf: pp01..pp04 pick one of four settings, next to tb26x (0x26).
+            { 0x25, "pp01 pp02 pp03 pp04" },
             // panel6: the read-only boxes show the numbers set from textBox1 and textBox3.
             { 0xBF, "textBox2" }, { 0xC0, "textBox4" },
         };

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace WindowsFormsApplication1.Tests
 {
-    public class EqTests
+    public class EqTests : UiTest
     {
         [Fact]
         public void DragMovesTheSelectedBand()

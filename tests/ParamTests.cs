@@ -4,7 +4,7 @@ using Xunit;
 
 namespace WindowsFormsApplication1.Tests
 {
-    public class ParamTests
+    public class ParamTests : UiTest
     {
         // Types a value in a box and presses Enter; ib40/ib41/ib42_KeyPress as the box is wired.
         static void type(Main m, TextBox b, string text, string keypress = "ib40_KeyPress")

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace WindowsFormsApplication1.Tests
 {
-    public class PresetTests
+    public class PresetTests : UiTest
     {
         string said;
 

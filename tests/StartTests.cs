@@ -3,7 +3,7 @@ using Xunit;
 
 namespace WindowsFormsApplication1.Tests
 {
-    public class StartTests
+    public class StartTests : UiTest
     {
         [Fact]
         public void MainStartsWithRegistersOnItsControls()

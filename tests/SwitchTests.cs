@@ -4,7 +4,7 @@ using Xunit;
 
 namespace WindowsFormsApplication1.Tests
 {
-    public class SwitchTests
+    public class SwitchTests : UiTest
     {
         [Fact]
         public void MuteLabelTogglesItsRegister()

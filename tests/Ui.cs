@@ -4,6 +4,17 @@ using System.Windows.Forms;
 
 namespace WindowsFormsApplication1.Tests
 {
+    // Each test class derives from this: after every test the finalizers of the forms it made
+    // run while nothing else touches Mono's WinForms, which is not safe for them to do meanwhile.
+    public abstract class UiTest : IDisposable
+    {
+        public void Dispose()
+        {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+        }
+    }
+
     // Reaches Main's private handlers and members the way the designer's wiring does.
     static class Ui
     {

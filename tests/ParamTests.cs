@@ -43,7 +43,7 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal(105, m.reg[0x141]);
                 Assert.Equal("-6.0", m.ib141.Text);
                 // Codes are 0.2 dB (DBToIntVal); the TrackBar steps 0.1 dB, so the code steps once.
-                Ui.Call(m.tb141, "OnKeyDown", new KeyEventArgs(Keys.Left));
+                Ui.Call(m.tb141, "OnKeyDown", new KeyEventArgs(Keys.Down));
                 Assert.Equal(106, m.reg[0x141]);
                 Assert.Equal(-62, m.tb141.Value);
                 type(m, m.ib141, "3.4", "ib41_KeyPress");

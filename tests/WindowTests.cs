@@ -5,7 +5,7 @@ using Xunit;
 
 namespace WindowsFormsApplication1.Tests
 {
-    public class WindowTests
+    public class WindowTests : UiTest
     {
         [Fact]
         public void RightCodeGivesOk()

@@ -1,0 +1,148 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using Xunit;
+
+namespace WindowsFormsApplication1.Tests
+{
+    // The device link against the DSP stand-in (stubs/dsp), started for each test on a free port
+    // and a pty of its own.
+    public class LinkTests : IDisposable
+    {
+        Main m = new Main { quiet = true };
+        Process dsp;
+        int port = freeport();
+        string tty;
+
+        public LinkTests()
+        {
+            tty = "/dev/ttyUSB" + port;
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/dsp/bin/dsp.exe");
+            dsp = Process.Start(new ProcessStartInfo("mono", exe + " " + port + " " + tty) { UseShellExecute = false });
+            for (int i = 0; i < 200 && !File.Exists(tty); i++)
+                Thread.Sleep(50);
+            m.boxip.Text = "127.0.0.1";
+            m.boxport.Text = port.ToString();
+        }
+
+        public void Dispose()
+        {
+            if (!dsp.HasExited)
+                dsp.Kill();
+            dsp.WaitForExit();
+            m.Dispose();
+        }
+
+        static int freeport()
+        {
+            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int p = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return p;
+        }
+
+        // Sends frames to the stand-in on a connection of its own; its first answer.
+        byte[] tell(params byte[][] fs)
+        {
+            using (TcpClient c = new TcpClient("127.0.0.1", port))
+            {
+                c.ReceiveTimeout = 3000;
+                NetworkStream s = c.GetStream();
+                foreach (byte[] f in fs)
+                    s.Write(f, 0, f.Length);
+                Dsp rd = new Dsp();
+                byte[] b = new byte[4096], r;
+                while ((r = rd.next()) == null)
+                    rd.add(b, s.Read(b, 0, b.Length));
+                return r;
+            }
+        }
+
+        void connectgetsend()
+        {
+            Ui.Call(m, "mcon_Click", m.mcon, Ui.Left());
+            Assert.True(m.connected, m.lastmsg);
+            Assert.Equal(Color.Lime, m.mled.BackColor);
+            Assert.False(m.mcon.Enabled);
+
+            Ui.Call(m, "msend_Click", m.msend, Ui.Left());
+            byte[] all = tell(Dsp.frame(Dsp.rall));
+            for (int a = 0; a < Dsp.regs; a++)
+                Assert.Equal(m.reg[a], Dsp.word(all, 1 + a * 2));
+
+            m.setreg(0x43, 200);
+            Ui.Call(m, "timer4_Tick", m.timer4, EventArgs.Empty);
+            Assert.Equal(200, Dsp.word(tell(Dsp.frame(Dsp.rall)), 1 + 0x43 * 2));
+
+            tell(Dsp.setreg(0x0C, -5), Dsp.frame(Dsp.name, 2, "HALL"), Dsp.frame(Dsp.name, 15, "pw1234"), Dsp.frame(Dsp.hello));
+            Ui.Call(m, "mget_Click", m.mget, Ui.Left());
+            Assert.Equal(-5, m.tb0C.Value);
+            Assert.Equal("HALL", m.pdspname[2]);
+            Assert.Equal("pw1234", m.savepw);
+
+            Ui.Call(m, "mdiscon_Click", m.mdiscon, Ui.Left());
+            Assert.False(m.connected);
+            Assert.True(m.mcon.Enabled);
+        }
+
+        [Fact]
+        public void ConnectGetSendOverWifi()
+        {
+            Ui.Call(m, "wifi_Click", m.usbdriver, Ui.Left());
+            Assert.Equal("WiFi", m.usbdriver.Text);
+            connectgetsend();
+        }
+
+        [Fact]
+        public void SeekConnectGetSendOverUsb()
+        {
+            Ui.Call(m, "mseek_Click", m.mseek, Ui.Left());
+            Assert.Equal(tty, m.usbport);
+            connectgetsend();
+        }
+
+        [Fact]
+        public void NoDeviceLeavesItDisconnectedWithMessage()
+        {
+            Ui.Call(m, "wifi_Click", m.usbdriver, Ui.Left());
+            m.boxport.Text = freeport().ToString();
+            Ui.Call(m, "mcon_Click", m.mcon, Ui.Left());
+            Assert.False(m.connected);
+            Assert.StartsWith("Cannot connect to the DSP", m.lastmsg);
+            Assert.True(m.mcon.Enabled);
+            Assert.False(m.mdiscon.Enabled);
+        }
+
+        [Fact]
+        public void DspGoneEndsTheLinkWithMessage()
+        {
+            Ui.Call(m, "wifi_Click", m.usbdriver, Ui.Left());
+            Ui.Call(m, "mcon_Click", m.mcon, Ui.Left());
+            dsp.Kill();
+            dsp.WaitForExit();
+            Ui.Call(m, "timer4_Tick", m.timer4, EventArgs.Empty);
+            Assert.False(m.connected);
+            Assert.Equal("The DSP connection is lost", m.lastmsg);
+            Assert.True(m.mcon.Enabled);
+        }
+
+        [Fact]
+        public void LockedPresetStoresOnlyWithItsPassword()
+        {
+            tell(Dsp.frame(Dsp.name, 15, "pw1234"), Dsp.frame(Dsp.hello));
+            Ui.Call(m, "wifi_Click", m.usbdriver, Ui.Left());
+            Ui.Call(m, "mcon_Click", m.mcon, Ui.Left());
+            m.setreg(0x43, 99);
+            Assert.False(m.dsp_store(3, "wrong"));
+            Assert.True(m.dsp_store(3, "pw1234"));
+            m.setreg(0x43, 5);
+            Assert.True(m.dsp_recall(3));
+            Assert.Equal(99, m.reg[0x43]);
+        }
+    }
+}

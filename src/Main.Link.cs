@@ -68,7 +68,7 @@ namespace WindowsFormsApplication1
                     serialPort1.PortName = usbport;
                     serialPort1.Open();
                 }
-                if (ask(Dsp.frame(Dsp.hello), 300) != null)
+                if (ask(Dsp.frame(Dsp.hello), 500) != null)
                     return true;
             }
             catch (Exception)
@@ -148,19 +148,13 @@ namespace WindowsFormsApplication1
         {
             try
             {
-                byte[] b;
-                if (sock != null)
-                {
-                    if (sock.Available == 0)
-                        return !sock.Poll(0, SelectMode.SelectRead);
-                    b = new byte[sock.Available];
-                    rd.add(b, sock.Receive(b));
-                }
-                else if (serialPort1.BytesToRead > 0)
-                {
-                    b = new byte[serialPort1.BytesToRead];
-                    rd.add(b, serialPort1.Read(b, 0, b.Length));
-                }
+                int n = sock != null ? sock.Available : serialPort1.BytesToRead;
+                // Readable with nothing to read: the DSP closed the link.
+                if (n == 0 && sock != null && sock.Poll(0, SelectMode.SelectRead) && sock.Available == 0)
+                    return false;
+                byte[] b = new byte[n];
+                if (n > 0)
+                    rd.add(b, sock != null ? sock.Receive(b) : serialPort1.Read(b, 0, n));
                 return true;
             }
             catch (Exception)

@@ -25,6 +25,7 @@ namespace WindowsFormsApplication1.Tests
             dsp = Process.Start(new ProcessStartInfo("mono", exe + " " + port + " " + tty) { UseShellExecute = false });
             for (int i = 0; i < 200 && !File.Exists(tty); i++)
                 Thread.Sleep(50);
+            tell(Dsp.frame(Dsp.hello));
             m.boxip.Text = "127.0.0.1";
             m.boxport.Text = port.ToString();
         }
@@ -77,6 +78,7 @@ namespace WindowsFormsApplication1.Tests
 
             m.setreg(0x43, 200);
             Ui.Call(m, "timer4_Tick", m.timer4, EventArgs.Empty);
+            Ui.Call(m, "ask", Dsp.frame(Dsp.hello), 1000);
             Assert.Equal(200, Dsp.word(tell(Dsp.frame(Dsp.rall)), 1 + 0x43 * 2));
 
             tell(Dsp.setreg(0x0C, -5), Dsp.frame(Dsp.name, 2, "HALL"), Dsp.frame(Dsp.name, 15, "pw1234"), Dsp.frame(Dsp.hello));

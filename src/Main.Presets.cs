@@ -15,14 +15,6 @@ namespace WindowsFormsApplication1
         // The DSP's lock password, and the one a person typed in SaveModeSelect's tp16.
         public string savepw = "";
         public string usersavepw = "";
-        // Shows a message; tests put a recorder here instead of the modal box.
-        public Action<string> tell = s => MessageBox.Show(s);
-
-        void msg(string cn, string en)
-        {
-            tell(languige == 0 ? cn : en);
-        }
-
         // True while the DSP holds a password that the typed one does not match.
         bool locked()
         {

@@ -20,6 +20,7 @@ namespace WindowsFormsApplication1
             InitializeComponent();
             bindregs();
             showall();
+            showlink();
         }
 
         private void Form1_Load(object sender, EventArgs e)
@@ -33,6 +34,7 @@ namespace WindowsFormsApplication1
         private void Main_FormClosing(object sender, FormClosingEventArgs e)
         {
             timer1.Enabled = timer2.Enabled = timer3.Enabled = timer4.Enabled = false;
+            close();
         }
 
         private void Main_Paint(object sender, PaintEventArgs e)

@@ -76,18 +76,14 @@ namespace WindowsFormsApplication1.Tests
         public void AFileOfOtherRegistersIsRefused()
         {
             string f = Path.GetTempFileName();
-            using (Main m = new Main())
+            using (Main m = new Main { quiet = true })
             {
-                File.WriteAllText(f, "141=1E\nnot a setting\n");
-                // Closes the message box that each refusal shows.
-                Timer t = new Timer();
-                t.Tick += delegate { if (Application.OpenForms.Count > 0) Application.OpenForms[0].Close(); };
-                t.Start();
-                Assert.False(m.loadregs(f));
+                m.setreg(0x17F, 1);
                 m.saveregs(f, m.eqaddrs(m.pmenumusic));
+                m.setreg(0x17F, 2);
                 Assert.False(m.loadregs(f, m.eqaddrs(m.pmenumic)));
-                t.Dispose();
-                Assert.NotEqual(0x1E, m.reg[0x141]);
+                Assert.Equal("Not a settings file or cannot be read", m.lastmsg);
+                Assert.Equal(2, m.reg[0x17F]);
             }
             File.Delete(f);
         }

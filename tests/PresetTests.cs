@@ -6,13 +6,9 @@ namespace WindowsFormsApplication1.Tests
 {
     public class PresetTests : UiTest
     {
-        string said;
-
         Main main()
         {
-            Main m = new Main();
-            m.tell = s => said = s;
-            return m;
+            return new Main { quiet = true };
         }
 
         // No DSP here: a store that passes the lock reaches dsp_store, which fails unconnected.
@@ -28,7 +24,7 @@ namespace WindowsFormsApplication1.Tests
                 SaveModeSelect f = (SaveModeSelect)Ui.Call(m, "lockdlg", false);
                 f.tp16.Text = typed;
                 Ui.Call(f, "bp01_Click", f.bp03, EventArgs.Empty);
-                Assert.Equal(message, said);
+                Assert.Equal(message, m.lastmsg);
                 Assert.Equal("abc123", m.savepw);
                 Assert.Equal("abc123", m.pdspname[15]);
             }
@@ -42,7 +38,7 @@ namespace WindowsFormsApplication1.Tests
                 ModeSelect f = new ModeSelect();
                 f.mfrm = m;
                 Ui.Call(f, "bp01_Click", f.bp03, EventArgs.Empty);
-                Assert.Equal("Recall failed, check the connection", said);
+                Assert.Equal("Recall failed, check the connection", m.lastmsg);
                 Assert.Equal(0, m.pmode);
             }
         }
@@ -95,7 +91,7 @@ namespace WindowsFormsApplication1.Tests
             {
                 int was = m.reg[0x141];
                 Assert.False(m.mopenfile(path));
-                Assert.Equal("Not a settings file or cannot be read", said);
+                Assert.Equal("Not a settings file or cannot be read", m.lastmsg);
                 Assert.Equal(was, m.reg[0x141]);
             }
             File.Delete(path);

@@ -8,7 +8,7 @@ namespace WindowsFormsApplication1.Tests
     // run while nothing else touches Mono's WinForms, which is not safe for them to do meanwhile.
     public abstract class UiTest : IDisposable
     {
-        public void Dispose()
+        public virtual void Dispose()
         {
             GC.Collect();
             GC.WaitForPendingFinalizers();

@@ -37,14 +37,15 @@ namespace WindowsFormsApplication1
             close();
         }
 
+        // The form gets the same plain border as its pages.
         private void Main_Paint(object sender, PaintEventArgs e)
         {
-            // The form draws nothing of its own: its panels draw themselves.
+            pp_Paint(sender, e);
         }
 
         private void Main_SizeChanged(object sender, EventArgs e)
         {
-            // The pages keep their place; nothing follows the form's size.
+            Invalidate();
         }
 
         private void pp_Paint(object sender, PaintEventArgs e)
@@ -52,9 +53,12 @@ namespace WindowsFormsApplication1
             ControlPaint.DrawBorder(e.Graphics, ((Control)sender).ClientRectangle, Color.SteelBlue, ButtonBorderStyle.Solid);
         }
 
+        // A line from each channel picture to the listening place, the middle of pbox.
         private void pbox_Paint(object sender, PaintEventArgs e)
         {
-            // pbox has its own 3D border; the pictures draw themselves.
+            Point c = new Point(pbox.ClientSize.Width / 2, pbox.ClientSize.Height / 2);
+            foreach (Panel p in boxp ?? new Panel[0])
+                e.Graphics.DrawLine(Pens.SteelBlue, c, new Point(p.Left + p.Width / 2, p.Top + p.Height / 2));
         }
 
         private void pmain_Resize(object sender, EventArgs e)
@@ -146,6 +150,7 @@ namespace WindowsFormsApplication1
             int x = boxfrom.X + m.X - boxdown.X, y = boxfrom.Y + m.Y - boxdown.Y;
             p.Location = new Point(Math.Max(0, Math.Min(pbox.ClientSize.Width - p.Width, x)),
                 Math.Max(0, Math.Min(pbox.ClientSize.Height - p.Height, y)));
+            pbox.Invalidate();
         }
 
         private void micP_MouseDown(object sender, MouseEventArgs e)
@@ -222,6 +227,7 @@ namespace WindowsFormsApplication1
         {
             for (int i = 0; i < boxp.Length; i++)
                 boxp[i].Location = boxhome[i];
+            pbox.Invalidate();
         }
     }
 }

@@ -10,18 +10,6 @@ namespace WindowsFormsApplication1
         // The slider last touched on ppvol, that the arrow keys step while chatp_focus has the focus.
         TrackBarEx volctl;
 
-        /// <summary>The register code of a slider position (gain sliders run in tenths of a dB).</summary>
-        int codeat(int a, int v)
-        {
-            return tocode(a, kindof(a) == 'g' ? v / 10.0 : v);
-        }
-
-        /// <summary>Where a slider shows its register's code.</summary>
-        int slidpos(TrackBarEx t, int a)
-        {
-            return Math.Max(t.Minimum, Math.Min(t.Maximum, slidval(a, reg[a])));
-        }
-
         /// <summary>A slider moved: its register takes the code of its position, when that changed.</summary>
         void slid(object sender)
         {

@@ -197,14 +197,6 @@ namespace WindowsFormsApplication1
             return loadregs(path);
         }
 
-        // Undo/redo write a register back without recording it again.
-        void putreg(int addr, int val)
-        {
-            reg[addr] = val;
-            send_reg(addr, val);
-            showreg(addr);
-        }
-
         private void undo_Click(object sender, MouseEventArgs e)
         {
             if (undopos > 0)

@@ -87,7 +87,7 @@ namespace WindowsFormsApplication1
                 {
                     TrackBarEx t = c as TrackBarEx;
                     if (t != null)
-                        reg[r.Key] = tocode(r.Key, kindof(r.Key) == 'g' ? t.Value / 10.0 : t.Value);
+                        reg[r.Key] = codeat(r.Key, t.Value);
                 }
             }
             // Bands start spread over the range, each run of bands on its own, with Q 1.
@@ -144,14 +144,22 @@ namespace WindowsFormsApplication1
         /// </summary>
         public void setreg(int addr, int val)
         {
-            if (reg[addr] != val)
+            if (reg[addr] == val)
             {
-                undolist.RemoveRange(undopos, undolist.Count - undopos);
-                undolist.Add(new int[] { addr, reg[addr], val });
-                undopos = undolist.Count;
-                reg[addr] = val;
-                send_reg(addr, val);
+                showreg(addr);
+                return;
             }
+            undolist.RemoveRange(undopos, undolist.Count - undopos);
+            undolist.Add(new int[] { addr, reg[addr], val });
+            undopos = undolist.Count;
+            putreg(addr, val);
+        }
+
+        /// <summary>Writes a register, to its controls and the DSP, without recording it (undo/redo).</summary>
+        void putreg(int addr, int val)
+        {
+            reg[addr] = val;
+            send_reg(addr, val);
             showreg(addr);
         }
 
@@ -190,7 +198,7 @@ namespace WindowsFormsApplication1
             ComboBox cb = c as ComboBox;
             if (t != null)
             {
-                t.Value = Math.Max(t.Minimum, Math.Min(t.Maximum, slidval(addr, code)));
+                t.Value = slidpos(t, addr);
             }
             else if (cb != null)
             {
@@ -207,6 +215,18 @@ namespace WindowsFormsApplication1
         {
             double v = fromcode(addr, code);
             return kindof(addr) == 'g' ? (int)Math.Round(v * 10) : (int)v;
+        }
+
+        /// <summary>The register code of a slider position (gain sliders run in tenths of a dB).</summary>
+        int codeat(int a, int v)
+        {
+            return tocode(a, kindof(a) == 'g' ? v / 10.0 : v);
+        }
+
+        /// <summary>Where a slider shows its register's code.</summary>
+        int slidpos(TrackBarEx t, int a)
+        {
+            return Math.Max(t.Minimum, Math.Min(t.Maximum, slidval(a, reg[a])));
         }
 
         /// <summary>The slider of a register, or null.</summary>

@@ -39,12 +39,15 @@ namespace WindowsFormsApplication1
                 MessageBox.Show(lastmsg);
         }
 
-        // Shows the link's state on mled and the buttons.
+        // Shows the link's state on mled, the buttons and datadis (unless timer3 is still to clear
+        // a transfer's progress there).
         void showlink()
         {
             mled.BackColor = connected ? Color.Lime : Color.Gray;
             mseek.Enabled = mcon.Enabled = usbdriver.Enabled = !connected;
             mdiscon.Enabled = mget.Enabled = msend.Enabled = connected;
+            if (!timer3.Enabled)
+                datadis.Text = connected ? (usewifi ? "WiFi " : "USB ") + where() : languige == 0 ? "未连接" : "Not connected";
         }
 
         string where()
@@ -137,7 +140,7 @@ namespace WindowsFormsApplication1
                 if (sock == null && !serialPort1.IsOpen)
                     return null;
                 if (want == Dsp.rall)
-                    step(Math.Min(rd.waiting * progressBar1.Maximum / (Dsp.regs * 2 + Dsp.names * Dsp.namelen), progressBar1.Maximum));
+                    step(false, Math.Min(rd.waiting * progressBar1.Maximum / (Dsp.regs * 2 + Dsp.names * Dsp.namelen), progressBar1.Maximum));
                 Thread.Sleep(10);
             }
             return null;
@@ -197,11 +200,11 @@ namespace WindowsFormsApplication1
             }
         }
 
-        // Shows a transfer's progress, v of progressBar1.Maximum.
-        void step(int v)
+        // Shows a transfer's progress, v of progressBar1.Maximum, writing or reading the DSP.
+        void step(bool write, int v)
         {
             progressBar1.Value = v;
-            datadis.Text = v * 100 / progressBar1.Maximum + "%";
+            datadis.Text = (write ? languige == 0 ? "写入DSP " : "Writing the DSP " : languige == 0 ? "读取DSP " : "Reading the DSP ") + v * 100 / progressBar1.Maximum + "%";
             progressBar1.Refresh();
             datadis.Refresh();
         }
@@ -250,7 +253,7 @@ namespace WindowsFormsApplication1
                 send(b.ToArray());
                 if (connected && ask(Dsp.frame(Dsp.hello), 1000) == null)
                     lost();
-                step((a + 32) * progressBar1.Maximum / reg.Length);
+                step(true, (a + 32) * progressBar1.Maximum / reg.Length);
             }
         }
 
@@ -305,8 +308,8 @@ namespace WindowsFormsApplication1
             }
             close();
             if (found)
-                datadis.Text = (usewifi ? "WiFi " : "USB ") + where();
-            else if (usewifi)
+                return;
+            if (usewifi)
                 msg("连接DSP失败: " + where(), "Cannot connect to the DSP at " + where());
             else
                 msg("未找到DSP", "No DSP found");
@@ -339,17 +342,15 @@ namespace WindowsFormsApplication1
 
         private void mget_Click(object sender, MouseEventArgs e)
         {
-            inftext.Text = languige == 0 ? "读取DSP" : "Reading the DSP";
-            step(0);
+            step(false, 0);
             if (getall())
-                step(progressBar1.Maximum);
+                step(false, progressBar1.Maximum);
             timer3.Enabled = true;
         }
 
         private void msend_Click(object sender, MouseEventArgs e)
         {
-            inftext.Text = languige == 0 ? "写入DSP" : "Writing the DSP";
-            step(0);
+            step(true, 0);
             sendall();
             timer3.Enabled = true;
         }
@@ -378,8 +379,7 @@ namespace WindowsFormsApplication1
         {
             timer3.Enabled = false;
             progressBar1.Value = 0;
-            inftext.Text = "";
-            datadis.Text = "";
+            showlink();
         }
 
         // Receives the DSP's frames and sends the register writes made meanwhile.

@@ -101,8 +101,8 @@ namespace WindowsFormsApplication1
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(155, 210);
-            this.Controls.Add(this.pwtext);
             this.Controls.Add(this.panel1);
+            this.Controls.Add(this.pwtext);
             this.Controls.Add(this.pwexit);
             this.Controls.Add(this.label251);
             this.Controls.Add(this.pwinput);

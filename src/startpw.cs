@@ -26,6 +26,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     pwtext.Text = "PW Error";
+                    pwtext.BringToFront();
                 }
             }
         }

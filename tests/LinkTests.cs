@@ -127,11 +127,13 @@ namespace WindowsFormsApplication1.Tests
         {
             Ui.Call(m, "wifi_Click", m.usbdriver, Ui.Left());
             Ui.Call(m, "mcon_Click", m.mcon, Ui.Left());
+            Assert.Equal("WiFi 127.0.0.1:" + port, m.datadis.Text);
             dsp.Kill();
             dsp.WaitForExit();
             Ui.Call(m, "timer4_Tick", m.timer4, EventArgs.Empty);
             Assert.False(m.connected);
             Assert.Equal("The DSP connection is lost", m.lastmsg);
+            Assert.Equal("Not connected", m.datadis.Text);
             Assert.True(m.mcon.Enabled);
         }
 

@@ -10,31 +10,23 @@ namespace WindowsFormsApplication1
         // The slider last touched on ppvol, that the arrow keys step while chatp_focus has the focus.
         TrackBarEx volctl;
 
-        /// <summary>A slider moved: its register takes the code of its position, when that changed.</summary>
+        /// <summary>
+        /// A slider moved, by mouse or key (the TrackBar moves itself before these handlers): its
+        /// register takes the code of its position. A step too small to change the code (0.1 dB,
+        /// 1 Hz) moves the code one step its way; a slider that stands where its register puts it
+        /// (a hover) writes nothing.
+        /// </summary>
         void slid(object sender)
         {
             TrackBarEx t = sender as TrackBarEx;
             int a = t == null ? -1 : regof(t.Name);
             if (showing || a < 0)
                 return;
-            int c = codeat(a, t.Value);
-            if (c != reg[a])
-                setreg(a, c);
-        }
-
-        /// <summary>
-        /// A key stepped a slider (the TrackBar steps itself before this handler). An arrow or
-        /// page step too small to change the code (0.1 dB, 1 Hz) moves the code one step its way.
-        /// </summary>
-        void slidkey(object sender, KeyEventArgs e)
-        {
-            TrackBarEx t = sender as TrackBarEx;
-            int a = t == null ? -1 : regof(t.Name);
-            if (showing || a < 0)
+            int d = Math.Sign(t.Value - slidpos(t, a));
+            if (d == 0)
                 return;
             int c = codeat(a, t.Value);
-            int d = e.KeyCode >= Keys.PageUp && e.KeyCode <= Keys.Down ? Math.Sign(t.Value - slidpos(t, a)) : 0;
-            if (c == reg[a] && d != 0)
+            if (c == reg[a])
             {
                 int n = c + (kindof(a) == 'g' ? -d : d);
                 int lo = codeat(a, t.Minimum), hi = codeat(a, t.Maximum);
@@ -52,7 +44,7 @@ namespace WindowsFormsApplication1
 
         private void tbk(object sender, KeyEventArgs e)
         {
-            slidkey(sender, e);
+            slid(sender);
         }
 
         private void tbmd(object sender, MouseEventArgs e)
@@ -75,7 +67,7 @@ namespace WindowsFormsApplication1
 
         private void tb0C_keydown(object sender, KeyEventArgs e)
         {
-            slidkey(sender, e);
+            slid(sender);
         }
 
         private void tb0C_MouseMoved(object sender, MouseEventArgs e)
@@ -96,7 +88,7 @@ namespace WindowsFormsApplication1
 
         private void trackBar32_Scrollkd(object sender, KeyEventArgs e)
         {
-            slidkey(sender, e);
+            slid(sender);
         }
 
         private void trackBar32_Scrollm(object sender, MouseEventArgs e)
@@ -111,7 +103,7 @@ namespace WindowsFormsApplication1
 
         private void trackBar33_Scrollkd(object sender, KeyEventArgs e)
         {
-            slidkey(sender, e);
+            slid(sender);
         }
 
         private void trackBar33_Scrollm(object sender, MouseEventArgs e)
@@ -126,7 +118,7 @@ namespace WindowsFormsApplication1
 
         private void trackBar34_Scrollkd(object sender, KeyEventArgs e)
         {
-            slidkey(sender, e);
+            slid(sender);
         }
 
         private void trackBar34_Scrollm(object sender, MouseEventArgs e)
@@ -141,7 +133,7 @@ namespace WindowsFormsApplication1
 
         private void trackBar35_Scrollkd(object sender, KeyEventArgs e)
         {
-            slidkey(sender, e);
+            slid(sender);
         }
 
         private void trackBar35_Scrollm(object sender, MouseEventArgs e)
@@ -156,7 +148,7 @@ namespace WindowsFormsApplication1
 
         private void trackBar36_Scrollkd(object sender, KeyEventArgs e)
         {
-            slidkey(sender, e);
+            slid(sender);
         }
 
         private void trackBar36_Scrollm(object sender, MouseEventArgs e)
@@ -176,7 +168,7 @@ namespace WindowsFormsApplication1
 
         private void trackBar37_Scrollkd(object sender, KeyEventArgs e)
         {
-            slidkey(sender, e);
+            slid(sender);
         }
 
         private void trackBar37_Scrollm(object sender, MouseEventArgs e)
@@ -191,7 +183,7 @@ namespace WindowsFormsApplication1
 
         private void trackBar38_Scrollkd(object sender, KeyEventArgs e)
         {
-            slidkey(sender, e);
+            slid(sender);
         }
 
         private void trackBar38_Scrollm(object sender, MouseEventArgs e)
@@ -207,7 +199,7 @@ namespace WindowsFormsApplication1
 
         private void dbk(object sender, KeyEventArgs e)
         {
-            slidkey(sender, e);
+            slid(sender);
         }
 
         private void dbmd(object sender, MouseEventArgs e)
@@ -228,7 +220,7 @@ namespace WindowsFormsApplication1
 
         private void tblk(object sender, KeyEventArgs e)
         {
-            slidkey(sender, e);
+            slid(sender);
         }
 
         private void tblmd(object sender, MouseEventArgs e)
@@ -248,7 +240,7 @@ namespace WindowsFormsApplication1
 
         private void tbhk(object sender, KeyEventArgs e)
         {
-            slidkey(sender, e);
+            slid(sender);
         }
 
         private void tbhmd(object sender, MouseEventArgs e)
@@ -278,8 +270,7 @@ namespace WindowsFormsApplication1
         /// <summary>Whether a key can be part of a number in a box of this register.</summary>
         bool numkey(int a, char c)
         {
-            char k = kindof(a);
-            return char.IsDigit(c) || (c == '.' && k != 'f' && k != 'h') || (c == '-' && k == 'g');
+            return char.IsDigit(c) || c == '.' || (c == '-' && kindof(a) == 'g');
         }
 
         /// <summary>

@@ -11,8 +11,8 @@ namespace WindowsFormsApplication1
         // The DSP's registers 0x000-0x1FF as the program holds them. Every control, the device
         // link, the files and undo/redo read and write this one array.
         public int[] reg = new int[0x200];
-        // The controls whose name carries a register: tbXX sliders, lbXX labels, ibXXX boxes,
-        // comboBoxXX selectors.
+        // The controls whose name carries a register: tbXX sliders, lbXX and msXX labels, ibXXX
+        // boxes, comboBoxXX selectors.
         Dictionary<int, List<Control>> regctl = new Dictionary<int, List<Control>>();
         // What a register holds: 'g' band gain, 'f' band frequency, 'q' band Q, 'h' a filter
         // corner in Hz, 'c' the -9..9 slider tb0C kept as 0..18; any other register holds its
@@ -26,14 +26,14 @@ namespace WindowsFormsApplication1
         Helper helper = new Helper();
 
         /// <summary>
-        /// The register a control's name carries in hex (tb43, ib141, comboBoxA9, tb26x), or -1.
+        /// The register a control's name carries in hex (tb43, ib141, comboBoxA9, tb26x, ms32), or -1.
         /// </summary>
         public static int regof(string name)
         {
             int r;
             if (regnames.TryGetValue(name, out r))
                 return r;
-            foreach (string p in new string[] { "comboBox", "tb", "lb", "ib" })
+            foreach (string p in new string[] { "comboBox", "tb", "lb", "ib", "ms" })
             {
                 if (name.StartsWith(p))
                 {

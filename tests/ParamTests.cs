@@ -133,5 +133,53 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal(1, m.reg[0x03]);
             }
         }
+
+        // A slider writes only when the person moved it, and then at least one code its way.
+        [Fact]
+        public void SliderWritesOnlyWhenMovedAndByAtLeastOneCode()
+        {
+            using (Main m = new Main())
+            {
+                m.setreg(0x12E, 250);
+                Ui.Call(m, "tblm", m.tb12E, new MouseEventArgs(MouseButtons.None, 0, 5, 5, 0));
+                Assert.Equal(250, m.reg[0x12E]);
+                m.setreg(0x12F, 200);
+                m.tb12F.Value -= 1;
+                Ui.Call(m, "tbhs", m.tb12F, EventArgs.Empty);
+                Assert.Equal(199, m.reg[0x12F]);
+                Assert.Equal(m.slidval(0x12F, 199), m.tb12F.Value);
+                Assert.Equal(m.unittext(0x12F), m.ib12F.Text);
+            }
+        }
+
+        [Fact]
+        public void HzBoxTakesADecimalPoint()
+        {
+            using (Main m = new Main())
+            {
+                KeyPressEventArgs k = new KeyPressEventArgs('.');
+                Ui.Call(m, "ib40_KeyPress", m.ib116, k);
+                Assert.False(k.Handled);
+                type(m, m.ib116, "82.5");
+                Assert.Equal(m.tocode(0x116, 82.5), m.reg[0x116]);
+            }
+        }
+
+        // A menu button pressed while a box holds typed text: the box's value is taken first.
+        [Fact]
+        public void TypedValueIsTakenWhenAButtonIsPressed()
+        {
+            using (Main m = new Main())
+            {
+                m.Show();
+                Ui.Call(m, "bmout_Click", m.bmout, Ui.Left());
+                m.ib119.Focus();
+                m.ib119.Text = "700";
+                Message down = Message.Create(m.bmic.Handle, 0x201, (IntPtr)1, IntPtr.Zero);
+                Ui.Call(m.bmic, "WndProc", down);
+                Assert.Equal(m.tocode(0x119, 700), m.reg[0x119]);
+                Assert.True(m.pmenumic.Visible);
+            }
+        }
     }
 }

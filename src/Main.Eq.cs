@@ -154,7 +154,8 @@ namespace WindowsFormsApplication1
             showeq(eqsel);
         }
 
-        // Mouse down on a chart picks the band under it (else keeps the selected one) and starts dragging.
+        // Mouse down on a band's point on a chart picks that band and starts dragging it; a press
+        // beside every point drags nothing.
         private void p_Click(object sender, MouseEventArgs e)
         {
             Control c = (Control)sender;
@@ -162,13 +163,16 @@ namespace WindowsFormsApplication1
             if (page == null)
                 return;
             int w = c.ClientSize.Width, h = c.ClientSize.Height, old = eqsel;
+            eqdrag = false;
             foreach (int a in eqgains(page))
             {
                 float dx = eqx(fromcode(a - 1, reg[a - 1]), w) - e.X, dy = eqy(fromcode(a, reg[a]), h) - e.Y;
                 if (dx * dx + dy * dy < 100)
+                {
                     eqsel = a;
+                    eqdrag = true;
+                }
             }
-            eqdrag = eqgains(page).Contains(eqsel);
             showeq(old);
             showeq(eqsel);
         }
@@ -252,7 +256,8 @@ namespace WindowsFormsApplication1
             showbypass();
         }
 
-        // Bypass sets the page's gains to 0 dB and keeps them aside; pressed again it puts them back.
+        // Bypass sets the page's gains to 0 dB and keeps them aside; pressed again it puts them back,
+        // but for a gain edited meanwhile, which stands.
         private void eqbypass_MouseDown(object sender, MouseEventArgs e)
         {
             Panel page = shownpage();
@@ -264,7 +269,10 @@ namespace WindowsFormsApplication1
             {
                 eqkept.Remove(page);
                 for (int i = 0; i < gs.Count; i++)
-                    setreg(gs[i], kept[i]);
+                {
+                    if (reg[gs[i]] == tocode(gs[i], 0))
+                        setreg(gs[i], kept[i]);
+                }
             }
             else
             {

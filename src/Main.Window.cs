@@ -71,12 +71,18 @@ namespace WindowsFormsApplication1
             pmain.Invalidate();
         }
 
-        /// <summary>Shows one page, hides the others and marks the page's menu button.</summary>
+        /// <summary>
+        /// Shows one page, hides the others and marks the page's menu button; puts the large chart
+        /// back and shows the bypass of the page shown.
+        /// </summary>
         void showpage(Panel pg, Control b)
         {
             foreach (Panel p in new Panel[] { pmenum, pmenumic, pmenumusic, pmenudsp, pmenucen, pmenusur, pmenusw, pmenumout, pmenufield })
                 p.Visible = p == pg;
             lmark.Top = rmark.Top = pbmenu.Top + b.Top;
+            if (eqbig != null)
+                eqshow(eqbig);
+            showbypass();
         }
 
         private void bmain_Click(object sender, MouseEventArgs e)

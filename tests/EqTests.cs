@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -7,21 +8,51 @@ namespace WindowsFormsApplication1.Tests
 {
     public class EqTests : UiTest
     {
+        // A press beside every band point drags nothing, though a band is selected; a press on
+        // a point drags that band until the button is up.
         [Fact]
-        public void DragMovesTheSelectedBand()
+        public void DragMovesOnlyTheBandPressedOn()
         {
             using (Main m = new Main())
             {
                 m.chatp1.ClientSize = new Size(200, 390);
+                m.setreg(0x140, m.tocode(0x140, 632.46));
+                m.setreg(0x141, m.tocode(0x141, 6));
                 Ui.Call(m, "p141_MouseDown", m.p141, Ui.Left());
-                Ui.Call(m, "p_Click", m.chatp1, Ui.Left(5, 5));
-                Ui.Call(m, "p_MouseMove", m.chatp1, Ui.Left(100, 90));
-                Ui.Call(m, "p_MouseUp", m.chatp1, Ui.Left(100, 90));
+                Ui.Call(m, "p_Click", m.chatp1, Ui.Left(195, 385));
                 Ui.Call(m, "p_MouseMove", m.chatp1, Ui.Left(150, 200));
-                Assert.Equal(m.tocode(0x140, 632.46), m.reg[0x140]);
                 Assert.Equal(m.tocode(0x141, 6), m.reg[0x141]);
-                Assert.Equal("6.0", m.ib141.Text);
-                Assert.Equal(60, m.tb141.Value);
+                Ui.Call(m, "p_Click", m.chatp1, Ui.Left(100, 90));
+                Ui.Call(m, "p_MouseMove", m.chatp1, Ui.Left(150, 200));
+                Ui.Call(m, "p_MouseUp", m.chatp1, Ui.Left(150, 200));
+                Ui.Call(m, "p_MouseMove", m.chatp1, Ui.Left(5, 5));
+                Assert.Equal(m.tocode(0x140, 20 * Math.Pow(1000, 0.75)), m.reg[0x140]);
+                Assert.Equal(m.tocode(0x141, -5), m.reg[0x141]);
+                Assert.Equal("-5.0", m.ib141.Text);
+                Assert.Equal(-50, m.tb141.Value);
+            }
+        }
+
+        // Another page puts the large chart back; EQ reset and the bypass colour follow the page.
+        [Fact]
+        public void PageSwitchPutsTheLargeChartBackAndShowsItsBypass()
+        {
+            using (Main m = new Main())
+            {
+                m.Show();
+                Ui.Call(m, "bsur_Click", m.bsur, Ui.Left());
+                Ui.Call(m, "eqbypass_MouseDown", m.eqbypass, Ui.Left());
+                Assert.Equal(Color.Red, m.eqbypass.ForeColor);
+                Ui.Call(m, "bmic_Click", m.bmic, Ui.Left());
+                Assert.NotEqual(Color.Red, m.eqbypass.ForeColor);
+                Ui.Call(m, "button1_Click", m.button1, Ui.Left());
+                m.setreg(0x141, 30);
+                m.setreg(0x182, 30);
+                Ui.Call(m, "bmusic_Click", m.bmusic, Ui.Left());
+                Assert.False(m.pmain.Visible);
+                Ui.Call(m, "eqreset_MouseDown", m.eqreset, Ui.Left());
+                Assert.Equal(75, m.reg[0x182]);
+                Assert.Equal(30, m.reg[0x141]);
             }
         }
 
@@ -41,17 +72,20 @@ namespace WindowsFormsApplication1.Tests
         }
 
         [Fact]
-        public void BypassOffAndOnKeepsTheBands()
+        public void BypassOffAndOnKeepsTheBandsAndWhatWasEditedMeanwhile()
         {
             using (Main m = new Main())
             {
                 m.setreg(0x182, 40);
                 Ui.Call(m, "button7_Click", m.button7, Ui.Left());
+                m.setreg(0x185, 40);
                 Ui.Call(m, "eqbypass_MouseDown", m.eqbypass, Ui.Left());
                 Assert.Equal(75, m.reg[0x182]);
                 Assert.Equal(Color.Red, m.eqbypass.ForeColor);
+                m.setreg(0x185, 30);
                 Ui.Call(m, "eqbypass_MouseDown", m.eqbypass, Ui.Left());
                 Assert.Equal(40, m.reg[0x182]);
+                Assert.Equal(30, m.reg[0x185]);
             }
         }
 

@@ -303,9 +303,10 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// Sets the registers of a setting file through setreg, and the preset names (N0..N14)
-        /// of a whole-settings file. A file that is not one (or holds registers outside only,
-        /// when given) gives a message, changes nothing and returns false.
+        /// Sets the registers of a setting file through setreg, each written to the DSP when
+        /// connected, and the preset names (N0..N14) of a whole-settings file. A file that is not
+        /// one (or holds registers outside only, when given) gives a message, changes nothing and
+        /// returns false.
         /// </summary>
         public bool loadregs(string path, List<int> only = null)
         {
@@ -343,7 +344,11 @@ namespace WindowsFormsApplication1
                 return false;
             }
             foreach (int[] r in l)
+            {
                 setreg(r[0], r[1]);
+                // setreg sends only a change, and the DSP may hold another value than the pages.
+                send_reg(r[0], r[1]);
+            }
             if (ns[0] != null)
             {
                 // The lock password (N15) never comes from a file.

@@ -84,6 +84,7 @@ namespace WindowsFormsApplication1
         void close()
         {
             connected = false;
+            savepw = null;
             sendq.Clear();
             try
             {
@@ -166,7 +167,7 @@ namespace WindowsFormsApplication1
             }
         }
 
-        // Takes the DSP's frames into the registers and onto the controls. Mono never raises
+        // Takes the DSP's frames; the one ask waits for goes to got. Mono never raises
         // DataReceived, so timer4 and ask call it too; all of it runs on the window's thread.
         private void comm_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
@@ -186,15 +187,6 @@ namespace WindowsFormsApplication1
             while ((f = rd.next()) != null)
             {
                 miss = 0;
-                if (f[0] == Dsp.rall && f.Length == 1 + Dsp.regs * 2 + Dsp.names * Dsp.namelen)
-                {
-                    for (int a = 0; a < Dsp.regs; a++)
-                        reg[a] = Dsp.word(f, 1 + a * 2);
-                    for (int i = 0; i < Dsp.names; i++)
-                        pdspname[i] = Dsp.untext(f, 1 + Dsp.regs * 2 + i * Dsp.namelen);
-                    savepw = pdspname[15];
-                    showall();
-                }
                 if (f[0] == want)
                     got = f;
             }
@@ -227,18 +219,30 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// Reads every register and the 16 names (15 preset names, the lock password) from the DSP
-        /// and shows them; false when not connected or the DSP does not answer.
+        /// Reads the 16 names (15 preset names, the lock password) from the DSP and, with regs,
+        /// every register, and shows them; false when not connected or the DSP does not answer.
         /// </summary>
-        public bool getall()
+        public bool getall(bool regs = true)
         {
             if (!connected)
                 return false;
             flush();
-            if (ask(Dsp.frame(Dsp.rall), 3000) != null)
-                return true;
-            lost();
-            return false;
+            byte[] f = ask(Dsp.frame(Dsp.rall), 3000);
+            if (f == null || f.Length != 1 + Dsp.regs * 2 + Dsp.names * Dsp.namelen)
+            {
+                lost();
+                return false;
+            }
+            for (int i = 0; i < Dsp.names; i++)
+                pdspname[i] = Dsp.untext(f, 1 + Dsp.regs * 2 + i * Dsp.namelen);
+            savepw = pdspname[15];
+            if (regs)
+            {
+                for (int a = 0; a < Dsp.regs; a++)
+                    reg[a] = Dsp.word(f, 1 + a * 2);
+                showall();
+            }
+            return true;
         }
 
         /// <summary>Writes every register to the DSP, 32 at a time, each lot answered.</summary>
@@ -327,6 +331,8 @@ namespace WindowsFormsApplication1
             {
                 connected = true;
                 miss = 0;
+                // The lock password is known before any name is sent; the pages stay as they are.
+                getall(false);
                 showlink();
             }
             else

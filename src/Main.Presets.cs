@@ -12,10 +12,14 @@ namespace WindowsFormsApplication1
         public string[] pdspname = new string[] { "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "" };
         // The current preset as the dialogs code it: 16 - preset number (P01 = 15); 0 = none.
         public int pmode;
-        // The DSP's lock password, and the one a person typed in SaveModeSelect's tp16.
-        public string savepw = "";
+        // The current preset on the DSP, the last one recalled or stored. SaveModeSelect sets pmode
+        // whether its store took place or not; send_pname puts this back.
+        int dspmode;
+        // The DSP's lock password, null while it is unknown (not connected); the one a person typed
+        // in SaveModeSelect's tp16.
+        public string savepw;
         public string usersavepw = "";
-        // True while the DSP holds a password that the typed one does not match.
+        // True while the DSP's password is unknown or the typed one does not match it.
         bool locked()
         {
             return savepw != "" && usersavepw != savepw;
@@ -32,7 +36,7 @@ namespace WindowsFormsApplication1
                 msg("调用失败，请检查连接", "Recall failed, check the connection");
                 return;
             }
-            pmode = c;
+            pmode = dspmode = c;
             showname();
         }
 
@@ -47,19 +51,23 @@ namespace WindowsFormsApplication1
                 msg("密码错误，不能保存", "Wrong password, cannot store");
                 return;
             }
+            // The DSP stores its own registers: it gets what the pages show first.
+            sendall();
             if (!dsp_store(16 - c, usersavepw))
             {
                 msg("保存失败，请检查连接和密码", "Store failed, check the connection and password");
                 return;
             }
-            pmode = c;
+            pmode = dspmode = c;
             showname();
         }
 
-        // Sends the 15 names, and the password when a new one of 6 characters was typed.
+        // Sends the 15 names, and the password when a new one of 6 characters was typed. While
+        // locked, or after a store that did not take place, the current preset and the names go
+        // back to what the DSP holds.
         public void send_pname()
         {
-            if (!locked())
+            if (!locked() && pmode == dspmode)
             {
                 for (int i = 0; i < 15; i++)
                     dsp_name(i, pdspname[i] ?? "");
@@ -69,6 +77,11 @@ namespace WindowsFormsApplication1
                     dsp_name(15, pw);
                     savepw = usersavepw = pw;
                 }
+            }
+            else
+            {
+                pmode = dspmode;
+                getall(false);
             }
             pdspname[15] = savepw;
             showname();
@@ -97,7 +110,7 @@ namespace WindowsFormsApplication1
         // The names into a preset dialog's tp01..tp15, read fresh from the DSP when connected.
         void dlgnames(Form f)
         {
-            getall();
+            getall(false);
             for (int i = 0; i < 15; i++)
                 f.Controls["tp" + (i + 1).ToString("00")].Text = pdspname[i];
         }
@@ -184,6 +197,7 @@ namespace WindowsFormsApplication1
             {
                 saveregs(path, System.Linq.Enumerable.Range(0, reg.Length));
                 File.AppendAllLines(path, l);
+                lbdoc.Text = Path.GetFileName(path);
             }
             catch (Exception)
             {
@@ -194,7 +208,10 @@ namespace WindowsFormsApplication1
         // Puts a file of msavefile back onto the pages, the names and the DSP.
         public bool mopenfile(string path)
         {
-            return loadregs(path);
+            if (!loadregs(path))
+                return false;
+            lbdoc.Text = Path.GetFileName(path);
+            return true;
         }
 
         private void undo_Click(object sender, MouseEventArgs e)

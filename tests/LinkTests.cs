@@ -1,70 +1,12 @@
 using System;
-using System.Diagnostics;
 using System.Drawing;
-using System.IO;
-using System.Net;
-using System.Net.Sockets;
-using System.Threading;
 using Xunit;
 
 namespace WindowsFormsApplication1.Tests
 {
-    // The device link against the DSP stand-in (stubs/dsp), started for each test on a free port
-    // and a pty of its own.
-    public class LinkTests : UiTest
+    // The device link against the DSP stand-in.
+    public class LinkTests : StandInTest
     {
-        Main m = new Main { quiet = true };
-        Process dsp;
-        int port = freeport();
-        string tty;
-
-        public LinkTests()
-        {
-            tty = "/dev/ttyUSB" + port;
-            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/dsp/bin/dsp.exe");
-            dsp = Process.Start(new ProcessStartInfo("mono", exe + " " + port + " " + tty) { UseShellExecute = false });
-            for (int i = 0; i < 200 && !File.Exists(tty); i++)
-                Thread.Sleep(50);
-            tell(Dsp.frame(Dsp.hello));
-            m.boxip.Text = "127.0.0.1";
-            m.boxport.Text = port.ToString();
-        }
-
-        public override void Dispose()
-        {
-            if (!dsp.HasExited)
-                dsp.Kill();
-            dsp.WaitForExit();
-            m.Dispose();
-            base.Dispose();
-        }
-
-        static int freeport()
-        {
-            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int p = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return p;
-        }
-
-        // Sends frames to the stand-in on a connection of its own; its first answer.
-        byte[] tell(params byte[][] fs)
-        {
-            using (TcpClient c = new TcpClient("127.0.0.1", port))
-            {
-                c.ReceiveTimeout = 3000;
-                NetworkStream s = c.GetStream();
-                foreach (byte[] f in fs)
-                    s.Write(f, 0, f.Length);
-                Dsp rd = new Dsp();
-                byte[] b = new byte[4096], r;
-                while ((r = rd.next()) == null)
-                    rd.add(b, s.Read(b, 0, b.Length));
-                return r;
-            }
-        }
-
         void connectgetsend()
         {
             Ui.Call(m, "mcon_Click", m.mcon, Ui.Left());

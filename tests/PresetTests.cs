@@ -11,25 +11,6 @@ namespace WindowsFormsApplication1.Tests
             return new Main { quiet = true };
         }
 
-        // No DSP here: a store that passes the lock reaches dsp_store, which fails unconnected.
-        [Theory]
-        [InlineData("wrong1", "Wrong password, cannot store")]
-        [InlineData("abc123", "Store failed, check the connection and password")]
-        public void StoreIsRefusedUntilTypedPasswordMatches(string typed, string message)
-        {
-            using (Main m = main())
-            {
-                m.savepw = "abc123";
-                m.pdspname[15] = "abc123";
-                SaveModeSelect f = (SaveModeSelect)Ui.Call(m, "lockdlg", false);
-                f.tp16.Text = typed;
-                Ui.Call(f, "bp01_Click", f.bp03, EventArgs.Empty);
-                Assert.Equal(message, m.lastmsg);
-                Assert.Equal("abc123", m.savepw);
-                Assert.Equal("abc123", m.pdspname[15]);
-            }
-        }
-
         [Fact]
         public void RecallWithoutDspSaysSo()
         {
@@ -40,23 +21,6 @@ namespace WindowsFormsApplication1.Tests
                 Ui.Call(f, "bp01_Click", f.bp03, EventArgs.Empty);
                 Assert.Equal("Recall failed, check the connection", m.lastmsg);
                 Assert.Equal(0, m.pmode);
-            }
-        }
-
-        [Fact]
-        public void RenameIsSentUnlessLocked()
-        {
-            using (Main m = main())
-            {
-                m.pmode = 13;
-                m.dspname.Text = "Live";
-                Ui.Call(m, "dspname_Leave", m.dspname, EventArgs.Empty);
-                Assert.Equal("Live", m.pdspname[2]);
-                m.savepw = "abc123";
-                m.dspname.Text = "Other";
-                Ui.Call(m, "dspname_Leave", m.dspname, EventArgs.Empty);
-                Assert.Equal("Live", m.pdspname[2]);
-                Assert.Equal("Live", m.dspname.Text);
             }
         }
 
@@ -135,6 +99,102 @@ namespace WindowsFormsApplication1.Tests
                 Ui.Call(m, "button37_Click", m.button37, Ui.Left());
                 Assert.NotEqual(was, m.ppinf.Visible);
             }
+        }
+    }
+
+    // Presets, names and files against the DSP stand-in.
+    public class PresetDspTests : StandInTest
+    {
+        string name(byte[] all, int i)
+        {
+            return Dsp.untext(all, 1 + Dsp.regs * 2 + i * Dsp.namelen);
+        }
+
+        void connect()
+        {
+            Ui.Call(m, "wifi_Click", m.usbdriver, Ui.Left());
+            Ui.Call(m, "mcon_Click", m.mcon, Ui.Left());
+        }
+
+        SaveModeSelect store(string name, string password, int preset)
+        {
+            SaveModeSelect f = (SaveModeSelect)Ui.Call(m, "lockdlg", false);
+            f.tp16.Text = password;
+            f.Controls["tp" + preset.ToString("00")].Text = name;
+            Ui.Call(f, "bp01_Click", f.Controls["bp" + preset.ToString("00")], EventArgs.Empty);
+            return f;
+        }
+
+        // The lock password holds on every path that writes a name or the password, whatever the
+        // order of Connect, Get and typing: unknown while not connected, read at Connect.
+        [Fact]
+        public void LockHoldsOnEveryPathThatWritesANameOrThePassword()
+        {
+            tell(Dsp.frame(Dsp.name, 15, "abc123"), Dsp.frame(Dsp.name, 1, "Two"), Dsp.frame(Dsp.hello));
+            SaveModeSelect f = (SaveModeSelect)Ui.Call(m, "lockdlg", false);
+            Assert.NotEqual("OK", f.pwlb.Text);
+            f.tp16.Text = "zzz999";
+            Assert.Equal("PW Error", f.pwlb.Text);
+            connect();
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, "1=5\nN0=Zero\nN1=File\n");
+            Assert.True(m.mopenfile(path));
+            File.Delete(path);
+            Assert.Equal("Two", m.pdspname[1]);
+            m.loadMode("0E");
+            m.dspname.Text = "Mine";
+            Ui.Call(m, "dspname_Leave", m.dspname, EventArgs.Empty);
+            Assert.Equal("Wrong password, cannot rename", m.lastmsg);
+            store("Pop2", "wrong1", 2);
+            Assert.Equal("Wrong password, cannot store", m.lastmsg);
+            byte[] all = tell(Dsp.frame(Dsp.rall));
+            Assert.Equal("", name(all, 0));
+            Assert.Equal("Two", name(all, 1));
+            Assert.Equal("abc123", name(all, 15));
+            Assert.Equal("Two", m.dspname.Text);
+            m.usersavepw = "abc123";
+            m.dspname.Text = "Mine";
+            Ui.Call(m, "dspname_Leave", m.dspname, EventArgs.Empty);
+            Ui.Call(m, "ask", Dsp.frame(Dsp.hello), 1000);
+            Assert.Equal("Mine", name(tell(Dsp.frame(Dsp.rall)), 1));
+        }
+
+        // Open file while connected: the DSP holds every register of the file, also one the
+        // program held already; ppinf shows the file's name.
+        [Fact]
+        public void OpenFileWritesEveryRegisterOfTheFile()
+        {
+            tell(Dsp.setreg(0x01, 65), Dsp.frame(Dsp.hello));
+            connect();
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, "1=0\n2=7\n");
+            Assert.True(m.mopenfile(path));
+            Ui.Call(m, "timer4_Tick", m.timer4, EventArgs.Empty);
+            Ui.Call(m, "ask", Dsp.frame(Dsp.hello), 1000);
+            byte[] all = tell(Dsp.frame(Dsp.rall));
+            Assert.Equal(0, Dsp.word(all, 1 + 0x01 * 2));
+            Assert.Equal(7, Dsp.word(all, 1 + 0x02 * 2));
+            Assert.Equal(Path.GetFileName(path), m.lbdoc.Text);
+            File.Delete(path);
+        }
+
+        // A store stores what the pages show, also what was set before Connect; a refused store
+        // leaves the current preset and the names as the DSP holds them.
+        [Fact]
+        public void StoreTakesThePagesAndARefusedOneChangesNothing()
+        {
+            m.setreg(0x01, 29);
+            connect();
+            Assert.Equal(29, m.reg[0x01]);
+            store("Two", "", 2);
+            tell(Dsp.frame(Dsp.recall, 2), Dsp.frame(Dsp.hello));
+            Assert.Equal(29, Dsp.word(tell(Dsp.frame(Dsp.rall)), 1 + 0x01 * 2));
+            tell(Dsp.frame(Dsp.name, 15, "abc123"), Dsp.frame(Dsp.hello));
+            store("Pop3", "wrong1", 5);
+            Assert.Equal("Wrong password, cannot store", m.lastmsg);
+            Assert.Equal(14, m.pmode);
+            Assert.Equal("", m.pdspname[4]);
+            Assert.Equal("Two", m.dspname.Text);
         }
     }
 }

@@ -47,7 +47,7 @@ namespace WindowsFormsApplication1
             mseek.Enabled = mcon.Enabled = usbdriver.Enabled = !connected;
             mdiscon.Enabled = mget.Enabled = msend.Enabled = connected;
             if (!timer3.Enabled)
-                datadis.Text = connected ? (usewifi ? "WiFi " : "USB ") + where() : languige == 0 ? "未连接" : "Not connected";
+                datadis.Text = connected ? (usewifi ? "WiFi " : "USB ") + where() : (languige == 0 ? "未连接" : "Not connected");
         }
 
         string where()
@@ -196,7 +196,7 @@ namespace WindowsFormsApplication1
         void step(bool write, int v)
         {
             progressBar1.Value = v;
-            datadis.Text = (write ? languige == 0 ? "写入DSP " : "Writing the DSP " : languige == 0 ? "读取DSP " : "Reading the DSP ") + v * 100 / progressBar1.Maximum + "%";
+            datadis.Text = (write ? (languige == 0 ? "写入DSP " : "Writing the DSP ") : (languige == 0 ? "读取DSP " : "Reading the DSP ")) + v * 100 / progressBar1.Maximum + "%";
             progressBar1.Refresh();
             datadis.Refresh();
         }

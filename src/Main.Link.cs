@@ -19,6 +19,9 @@ namespace WindowsFormsApplication1
         public bool usewifi;
         // The serial port mseek found the DSP on.
         public string usbport;
+        // Where the link was last opened ("USB port", "WiFi address:port"), and where the last
+        // Search found the DSP (null when it found none, or after Connect or a USB/WiFi switch).
+        string linkat, foundat;
         // The last message shown to the person; quiet shows it in no message box (tests).
         public string lastmsg;
         public bool quiet;
@@ -47,7 +50,7 @@ namespace WindowsFormsApplication1
             mseek.Enabled = mcon.Enabled = usbdriver.Enabled = !connected;
             mdiscon.Enabled = mget.Enabled = msend.Enabled = connected;
             if (!timer3.Enabled)
-                datadis.Text = connected ? (usewifi ? "WiFi " : "USB ") + where() : (languige == 0 ? "未连接" : "Not connected");
+                datadis.Text = connected ? linkat : foundat != null ? (languige == 0 ? "找到DSP: " : "DSP found: ") + foundat : (languige == 0 ? "未连接" : "Not connected");
         }
 
         string where()
@@ -58,6 +61,8 @@ namespace WindowsFormsApplication1
         // Opens the link the usbdriver button chose; true when the DSP answers there.
         bool open()
         {
+            linkat = (usewifi ? "WiFi " : "USB ") + where();
+            foundat = null;
             try
             {
                 rd = new Dsp();
@@ -310,6 +315,7 @@ namespace WindowsFormsApplication1
                     usbport = null;
                 }
             }
+            foundat = found ? linkat : null;
             close();
             if (found)
                 return;
@@ -400,6 +406,7 @@ namespace WindowsFormsApplication1
         {
             if (connected)
                 return;
+            foundat = null;
             usewifi = !usewifi;
             usbdriver.Text = usewifi ? "WiFi" : "USB";
         }

@@ -49,6 +49,12 @@ namespace WindowsFormsApplication1.Tests
         {
             Ui.Call(m, "mseek_Click", m.mseek, Ui.Left());
             Assert.Equal(tty, m.usbport);
+            Assert.Equal("DSP found: USB " + tty, m.datadis.Text);
+            // A switch to WiFi and back forgets where the Search found it.
+            Ui.Call(m, "wifi_Click", m.usbdriver, Ui.Left());
+            Ui.Call(m, "wifi_Click", m.usbdriver, Ui.Left());
+            Ui.Call(m, "timer2_Tick", m.timer2, EventArgs.Empty);
+            Assert.Equal("Not connected", m.datadis.Text);
             connectgetsend();
         }
 
@@ -69,6 +75,9 @@ namespace WindowsFormsApplication1.Tests
         {
             Ui.Call(m, "wifi_Click", m.usbdriver, Ui.Left());
             Ui.Call(m, "mcon_Click", m.mcon, Ui.Left());
+            // The link's address, not what is typed in the boxes since.
+            m.boxport.Text = "5999";
+            Ui.Call(m, "timer2_Tick", m.timer2, EventArgs.Empty);
             Assert.Equal("WiFi 127.0.0.1:" + port, m.datadis.Text);
             dsp.Kill();
             dsp.WaitForExit();

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 using CSharpWin;
 
@@ -9,24 +10,29 @@ namespace WindowsFormsApplication1
     {
         // The slider last touched on ppvol, that the arrow keys step while chatp_focus has the focus.
         TrackBarEx volctl;
+        // Where the pointer was at the last slider event.
+        Point slidat;
 
         /// <summary>
         /// A slider moved, by mouse or key (the TrackBar moves itself before these handlers): its
-        /// register takes the code of its position. A step too small to change the code (0.1 dB,
-        /// 1 Hz) moves the code one step its way; a slider that stands where its register puts it
-        /// (a hover) writes nothing.
+        /// register takes the code of its position. A key or a track click too small to change
+        /// the code (0.1 dB, 1 Hz) moves the code one step its way; a drag (a button held while the
+        /// pointer moves) takes the code under the pointer. A slider that stands where its
+        /// register puts it (a hover) writes nothing.
         /// </summary>
         void slid(object sender)
         {
             TrackBarEx t = sender as TrackBarEx;
             int a = t == null ? -1 : regof(t.Name);
+            bool drag = MouseButtons != MouseButtons.None && MousePosition != slidat;
+            slidat = MousePosition;
             if (showing || a < 0)
                 return;
             int d = Math.Sign(t.Value - slidpos(t, a));
             if (d == 0)
                 return;
             int c = codeat(a, t.Value);
-            if (c == reg[a])
+            if (c == reg[a] && !drag)
             {
                 int n = c + (kindof(a) == 'g' ? -d : d);
                 int lo = codeat(a, t.Minimum), hi = codeat(a, t.Maximum);
@@ -275,13 +281,14 @@ namespace WindowsFormsApplication1
 
         /// <summary>
         /// A band box's value typed in its unit sets the register; out of range it takes the
-        /// nearest value the register holds, empty or not a number the previous one.
+        /// nearest value the register holds, empty or not a number the previous one. Leaving a
+        /// box writes only a text the person changed.
         /// </summary>
-        void boxset(object sender)
+        void boxset(object sender, bool leave = false)
         {
             TextBox b = (TextBox)sender;
             int a = regof(b.Name);
-            if (showing || a < 0)
+            if (showing || a < 0 || leave && b.Text == unittext(a))
                 return;
             double v;
             if (!double.TryParse(b.Text, out v))
@@ -325,7 +332,7 @@ namespace WindowsFormsApplication1
 
         private void ib40_Leave(object sender, EventArgs e)
         {
-            boxset(sender);
+            boxset(sender, true);
         }
 
         private void ib40_MouseClick(object sender, MouseEventArgs e)
@@ -341,7 +348,7 @@ namespace WindowsFormsApplication1
 
         private void ib41_Leave(object sender, EventArgs e)
         {
-            boxset(sender);
+            boxset(sender, true);
         }
 
         private void ib41_MouseClick(object sender, MouseEventArgs e)
@@ -357,7 +364,7 @@ namespace WindowsFormsApplication1
 
         private void ib42_Leave(object sender, EventArgs e)
         {
-            boxset(sender);
+            boxset(sender, true);
         }
 
         private void ib42_MouseClick(object sender, MouseEventArgs e)

@@ -1,4 +1,7 @@
 using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -149,6 +152,72 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal(199, m.reg[0x12F]);
                 Assert.Equal(m.slidval(0x12F, 199), m.tb12F.Value);
                 Assert.Equal(m.unittext(0x12F), m.ib12F.Text);
+            }
+        }
+
+        // Presses or lets go the mouse button with xdotool, on a form of the test's own.
+        static void button(string what)
+        {
+            Process.Start("xdotool", what + " 1").WaitForExit();
+            for (int i = 0; i < 100 && (Control.MouseButtons == MouseButtons.None) == (what == "mousedown"); i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        // A drag (the button held while the pointer moves, tb12E a pixel of 125 Hz where a code
+        // is wider) writes only codes its own way and ends on the code under the pointer; a
+        // track click (the button held, the pointer still) moves one code.
+        [Fact]
+        public void DragWritesOnlyCodesItsOwnWay()
+        {
+            using (Main m = new Main())
+            using (Form f = new Form { StartPosition = FormStartPosition.Manual, Location = new Point(0, 0) })
+            {
+                f.Show();
+                type(m, m.ib12E, "12000");
+                int start = m.tb12E.Value, was = m.reg[0x12E], last = was;
+                Cursor.Position = new Point(50, 50);
+                button("mousedown");
+                try
+                {
+                    foreach (int dir in new[] { 1, -1 })
+                    {
+                        for (int i = 1; i <= 20; i++)
+                        {
+                            int px = dir > 0 ? i : 20 - i;
+                            Cursor.Position = new Point(50 + px, 50);
+                            m.tb12E.Value = start + px * 125;
+                            Ui.Call(m, "tbls", m.tb12E, EventArgs.Empty);
+                            Assert.True(dir * (m.reg[0x12E] - last) >= 0);
+                            last = m.reg[0x12E];
+                        }
+                    }
+                    Assert.Equal(was, m.reg[0x12E]);
+                    m.tb12E.Value += 1;
+                    Ui.Call(m, "tbls", m.tb12E, EventArgs.Empty);
+                    Assert.Equal(was + 1, m.reg[0x12E]);
+                }
+                finally
+                {
+                    button("mouseup");
+                }
+            }
+        }
+
+        // Leaving a box whose text the person did not change writes nothing, also when its
+        // register holds a code its slider cannot show.
+        [Fact]
+        public void LeavingAnUnchangedBoxWritesNothing()
+        {
+            using (Main m = new Main())
+            {
+                m.reg[0x12E] = 250;
+                m.showreg(0x12E);
+                Ui.Call(m, "ib40_Leave", m.ib12E, EventArgs.Empty);
+                Assert.Equal(250, m.reg[0x12E]);
+                Assert.Empty(m.undolist);
             }
         }
 

@@ -349,6 +349,13 @@ namespace WindowsFormsApplication1
                 // setreg sends only a change, and the DSP may hold another value than the pages.
                 send_reg(r[0], r[1]);
             }
+            // A page whose gains the file sets holds them, no longer bypassed.
+            foreach (Panel p in eqpages().Keys)
+            {
+                if (l.Exists(r => r[0] == eqgains(p)[0]))
+                    eqkept.Remove(p);
+            }
+            showbypass();
             if (ns[0] != null)
             {
                 // The lock password (N15) never comes from a file.

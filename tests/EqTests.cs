@@ -89,6 +89,31 @@ namespace WindowsFormsApplication1.Tests
             }
         }
 
+        // An import while the page is bypassed: the page holds the file and is no longer
+        // bypassed; a bypass pressed afterwards keeps the imported gains.
+        [Fact]
+        public void ImportWhileBypassedEndsTheBypass()
+        {
+            string f = Path.GetTempFileName();
+            using (Main m = new Main())
+            {
+                Ui.Call(m, "button5_Click", m.button5, Ui.Left());
+                m.setreg(0x1C1, m.tocode(0x1C1, 2.4));
+                m.setreg(0x1CD, 75);
+                m.saveregs(f, m.eqaddrs(m.pmenusw));
+                m.setreg(0x1C1, m.tocode(0x1C1, 5));
+                m.setreg(0x1CD, m.tocode(0x1CD, -6));
+                Ui.Call(m, "eqbypass_MouseDown", m.eqbypass, Ui.Left());
+                Assert.True(m.loadregs(f, m.eqaddrs(m.pmenusw)));
+                Assert.NotEqual(Color.Red, m.eqbypass.ForeColor);
+                Ui.Call(m, "eqbypass_MouseDown", m.eqbypass, Ui.Left());
+                Ui.Call(m, "eqbypass_MouseDown", m.eqbypass, Ui.Left());
+                Assert.Equal(m.tocode(0x1C1, 2.4), m.reg[0x1C1]);
+                Assert.Equal(75, m.reg[0x1CD]);
+            }
+            File.Delete(f);
+        }
+
         [Fact]
         public void ExportThenImportRestoresThePage()
         {

@@ -339,6 +339,7 @@ namespace WindowsFormsApplication1
                 miss = 0;
                 // The lock password is known before any name is sent; the pages stay as they are.
                 getall(false);
+                showname();
                 showlink();
             }
             else

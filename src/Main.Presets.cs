@@ -19,6 +19,9 @@ namespace WindowsFormsApplication1
         // in SaveModeSelect's tp16.
         public string savepw;
         public string usersavepw = "";
+        // The names before a store that did not take place: SaveModeSelect puts its own in
+        // pdspname after saveMode whether or not; send_pname puts these back. Null otherwise.
+        string[] oldnames;
         // True while the DSP's password is unknown or the typed one does not match it.
         bool locked()
         {
@@ -46,7 +49,9 @@ namespace WindowsFormsApplication1
             int c = Convert.ToInt32(mode, 16);
             if (c < 1 || c > 15)
                 return;
-            if (locked())
+            oldnames = (string[])pdspname.Clone();
+            // Not connected, the DSP's password is unknown: the store fails for want of the link.
+            if (connected && locked())
             {
                 msg("密码错误，不能保存", "Wrong password, cannot store");
                 return;
@@ -58,16 +63,17 @@ namespace WindowsFormsApplication1
                 msg("保存失败，请检查连接和密码", "Store failed, check the connection and password");
                 return;
             }
+            oldnames = null;
             pmode = dspmode = c;
             showname();
         }
 
         // Sends the 15 names, and the password when a new one of 6 characters was typed. While
         // locked, or after a store that did not take place, the current preset and the names go
-        // back to what the DSP holds.
+        // back to what the DSP holds, or to what they were before the store when not connected.
         public void send_pname()
         {
-            if (!locked() && pmode == dspmode)
+            if (!locked() && pmode == dspmode && oldnames == null)
             {
                 for (int i = 0; i < 15; i++)
                     dsp_name(i, pdspname[i] ?? "");
@@ -81,8 +87,10 @@ namespace WindowsFormsApplication1
             else
             {
                 pmode = dspmode;
-                getall(false);
+                if (!getall(false) && oldnames != null)
+                    Array.Copy(oldnames, pdspname, 15);
             }
+            oldnames = null;
             pdspname[15] = savepw;
             showname();
         }

@@ -179,7 +179,8 @@ namespace WindowsFormsApplication1.Tests
         }
 
         // A store stores what the pages show, also what was set before Connect; a refused store
-        // leaves the current preset and the names as the DSP holds them.
+        // leaves the current preset and the names as the DSP holds them. Not connected, it fails
+        // for want of the link, and nothing typed there stays or reaches the DSP after Connect.
         [Fact]
         public void StoreTakesThePagesAndARefusedOneChangesNothing()
         {
@@ -189,12 +190,24 @@ namespace WindowsFormsApplication1.Tests
             store("Two", "", 2);
             tell(Dsp.frame(Dsp.recall, 2), Dsp.frame(Dsp.hello));
             Assert.Equal(29, Dsp.word(tell(Dsp.frame(Dsp.rall)), 1 + 0x01 * 2));
+            Ui.Call(m, "mdiscon_Click", m.mdiscon, Ui.Left());
+            store("Edited", "", 2);
+            Assert.Equal("Store failed, check the connection and password", m.lastmsg);
+            Assert.Equal("Two", m.pdspname[1]);
+            Assert.Equal("Two", m.dspname.Text);
+            // Renamed on the DSP meanwhile: Connect shows the DSP's name.
+            tell(Dsp.frame(Dsp.name, 1, "Deux"), Dsp.frame(Dsp.hello));
+            Ui.Call(m, "mcon_Click", m.mcon, Ui.Left());
+            Assert.Equal("Deux", m.dspname.Text);
+            Ui.Call(m, "dspname_Leave", m.dspname, EventArgs.Empty);
+            Ui.Call(m, "ask", Dsp.frame(Dsp.hello), 1000);
+            Assert.Equal("Deux", name(tell(Dsp.frame(Dsp.rall)), 1));
             tell(Dsp.frame(Dsp.name, 15, "abc123"), Dsp.frame(Dsp.hello));
             store("Pop3", "wrong1", 5);
             Assert.Equal("Wrong password, cannot store", m.lastmsg);
             Assert.Equal(14, m.pmode);
             Assert.Equal("", m.pdspname[4]);
-            Assert.Equal("Two", m.dspname.Text);
+            Assert.Equal("Deux", m.dspname.Text);
         }
     }
 }

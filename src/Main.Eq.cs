@@ -154,8 +154,8 @@ namespace WindowsFormsApplication1
             showeq(eqsel);
         }
 
-        // Mouse down on a band's point on a chart picks that band and starts dragging it; a press
-        // beside every point drags nothing.
+        // Mouse down on a band's point on a chart picks the band whose point is nearest and starts
+        // dragging it; a press beside every point drags nothing.
         private void p_Click(object sender, MouseEventArgs e)
         {
             Control c = (Control)sender;
@@ -163,12 +163,14 @@ namespace WindowsFormsApplication1
             if (page == null)
                 return;
             int w = c.ClientSize.Width, h = c.ClientSize.Height, old = eqsel;
+            float near = 100;
             eqdrag = false;
             foreach (int a in eqgains(page))
             {
                 float dx = eqx(fromcode(a - 1, reg[a - 1]), w) - e.X, dy = eqy(fromcode(a, reg[a]), h) - e.Y;
-                if (dx * dx + dy * dy < 100)
+                if (dx * dx + dy * dy < near)
                 {
+                    near = dx * dx + dy * dy;
                     eqsel = a;
                     eqdrag = true;
                 }

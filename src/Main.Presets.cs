@@ -41,6 +41,9 @@ namespace WindowsFormsApplication1
             }
             pmode = dspmode = c;
             showname();
+            // Every page holds the preset's gains, no longer bypassed.
+            eqkept.Clear();
+            showbypass();
         }
 
         // SaveModeSelect passes a preset as 16 - its number in hex: store the settings there.

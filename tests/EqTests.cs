@@ -9,7 +9,7 @@ namespace WindowsFormsApplication1.Tests
     public class EqTests : UiTest
     {
         // A press beside every band point drags nothing, though a band is selected; a press on
-        // a point drags that band until the button is up.
+        // a point drags that band, the nearest of two close ones, until the button is up.
         [Fact]
         public void DragMovesOnlyTheBandPressedOn()
         {
@@ -18,6 +18,8 @@ namespace WindowsFormsApplication1.Tests
                 m.chatp1.ClientSize = new Size(200, 390);
                 m.setreg(0x140, m.tocode(0x140, 632.46));
                 m.setreg(0x141, m.tocode(0x141, 6));
+                m.setreg(0x143, m.tocode(0x143, 680));
+                m.setreg(0x144, m.tocode(0x144, 6));
                 Ui.Call(m, "p141_MouseDown", m.p141, Ui.Left());
                 Ui.Call(m, "p_Click", m.chatp1, Ui.Left(195, 385));
                 Ui.Call(m, "p_MouseMove", m.chatp1, Ui.Left(150, 200));
@@ -30,6 +32,7 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal(m.tocode(0x141, -5), m.reg[0x141]);
                 Assert.Equal("-5.0", m.ib141.Text);
                 Assert.Equal(-50, m.tb141.Value);
+                Assert.Equal(m.tocode(0x144, 6), m.reg[0x144]);
             }
         }
 

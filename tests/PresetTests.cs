@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using Xunit;
 
@@ -181,15 +182,26 @@ namespace WindowsFormsApplication1.Tests
         // A store stores what the pages show, also what was set before Connect; a refused store
         // leaves the current preset and the names as the DSP holds them. Not connected, it fails
         // for want of the link, and nothing typed there stays or reaches the DSP after Connect.
+        // A recall ends a bypass.
         [Fact]
         public void StoreTakesThePagesAndARefusedOneChangesNothing()
         {
             m.setreg(0x01, 29);
+            m.setreg(0x1C1, 80);
             connect();
             Assert.Equal(29, m.reg[0x01]);
             store("Two", "", 2);
             tell(Dsp.frame(Dsp.recall, 2), Dsp.frame(Dsp.hello));
             Assert.Equal(29, Dsp.word(tell(Dsp.frame(Dsp.rall)), 1 + 0x01 * 2));
+            // A recall ends a bypass: the next one works on the preset's gains.
+            Ui.Call(m, "eqshow", m.pmenusw);
+            m.setreg(0x1C1, 90);
+            Ui.Call(m, "eqbypass_MouseDown", m.eqbypass, Ui.Left());
+            m.loadMode("0E");
+            Assert.Equal(80, m.reg[0x1C1]);
+            Assert.NotEqual(Color.Red, m.eqbypass.ForeColor);
+            Ui.Call(m, "eqbypass_MouseDown", m.eqbypass, Ui.Left());
+            Assert.Equal(m.tocode(0x1C1, 0), m.reg[0x1C1]);
             Ui.Call(m, "mdiscon_Click", m.mdiscon, Ui.Left());
             store("Edited", "", 2);
             Assert.Equal("Store failed, check the connection and password", m.lastmsg);

@@ -101,9 +101,12 @@ namespace WindowsFormsApplication1
         // Sends one name: n = 1..15 names preset n, 0 is the lock password.
         public void send_now_pname(int n, string name)
         {
-            if (locked())
+            if (!connected || locked())
             {
-                msg("密码错误，不能改名", "Wrong password, cannot rename");
+                if (connected)
+                    msg("密码错误，不能改名", "Wrong password, cannot rename");
+                else
+                    msg("改名失败，请检查连接", "Rename failed, check the connection");
                 showname();
                 return;
             }

@@ -180,9 +180,9 @@ namespace WindowsFormsApplication1.Tests
         }
 
         // A store stores what the pages show, also what was set before Connect; a refused store
-        // leaves the current preset and the names as the DSP holds them. Not connected, it fails
-        // for want of the link, and nothing typed there stays or reaches the DSP after Connect.
-        // A recall ends a bypass.
+        // leaves the current preset and the names as the DSP holds them. Not connected, a store or
+        // a rename fails for want of the link, and nothing typed there stays or reaches the DSP
+        // after Connect. A recall ends a bypass.
         [Fact]
         public void StoreTakesThePagesAndARefusedOneChangesNothing()
         {
@@ -206,6 +206,10 @@ namespace WindowsFormsApplication1.Tests
             store("Edited", "", 2);
             Assert.Equal("Store failed, check the connection and password", m.lastmsg);
             Assert.Equal("Two", m.pdspname[1]);
+            Assert.Equal("Two", m.dspname.Text);
+            m.dspname.Text = "Off2";
+            Ui.Call(m, "dspname_Leave", m.dspname, EventArgs.Empty);
+            Assert.Equal("Rename failed, check the connection", m.lastmsg);
             Assert.Equal("Two", m.dspname.Text);
             // Renamed on the DSP meanwhile: Connect shows the DSP's name.
             tell(Dsp.frame(Dsp.name, 1, "Deux"), Dsp.frame(Dsp.hello));

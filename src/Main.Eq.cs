@@ -167,10 +167,10 @@ namespace WindowsFormsApplication1
             eqdrag = false;
             foreach (int a in eqgains(page))
             {
-                float dx = eqx(fromcode(a - 1, reg[a - 1]), w) - e.X, dy = eqy(fromcode(a, reg[a]), h) - e.Y;
-                if (dx * dx + dy * dy < near)
+                float dx = eqx(fromcode(a - 1, reg[a - 1]), w) - e.X, dy = eqy(fromcode(a, reg[a]), h) - e.Y, d = dx * dx + dy * dy;
+                if (d < near)
                 {
-                    near = dx * dx + dy * dy;
+                    near = d;
                     eqsel = a;
                     eqdrag = true;
                 }

@@ -106,14 +106,14 @@ namespace WindowsFormsApplication1
         public static int QToIntVal(double q)
         {
             // Q up to 3 is stored in tenths, up to code 30. Above that, code = 4q + 15, so q = 4
-            // maps to 31.
+            // maps to 31; a Q between 3 and 4 takes the nearer of 30 (3) and 31 (4).
             if (q <= 3)
             {
                 return (int)(q * 10+0.5);
             }
             else
             {
-                return (int)(q * 4 + 15.5);
+                return Math.Max(q < 3.5 ? 30 : 31, (int)(q * 4 + 15.5));
             }
         }
         public static double IntToQ(int q)

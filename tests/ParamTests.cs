@@ -89,6 +89,10 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal("20023", m.ib140.Text);
                 type(m, m.ib142, "2.5", "ib42_KeyPress");
                 Assert.Equal(25, m.reg[0x142]);
+                type(m, m.ib142, "3.2", "ib42_KeyPress");
+                Assert.Equal(30, m.reg[0x142]);
+                type(m, m.ib142, "3.5", "ib42_KeyPress");
+                Assert.Equal("4.0", m.ib142.Text);
                 type(m, m.ib142, "0", "ib42_KeyPress");
                 Assert.Equal("0.1", m.ib142.Text);
                 type(m, m.ib141, "-99", "ib41_KeyPress");

@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Windows.Forms;
 
 namespace WindowsFormsApplication1
@@ -14,10 +15,10 @@ namespace WindowsFormsApplication1
         {
             int length = pwinput.Text.Length;
             // Checked on every keystroke; MaxLength is 4, so a full entry triggers this and a
-            // wrong code stays until edited.
+            // wrong code stays until edited. The code is the setting "startpw" (App.config).
             if (length == 4)
             {
-                if (pwinput.Text == "1111")
+                if (pwinput.Text == ConfigurationManager.AppSettings["startpw"])
                 {
                     this.DialogResult = DialogResult.OK;
                     this.Dispose();

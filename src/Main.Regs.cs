@@ -272,9 +272,9 @@ namespace WindowsFormsApplication1
             }
         }
 
-        // Shows a register on the switches that stand for it (issue on switches and selectors).
+        // Shows a register on the switches that stand for it (Main.Switch.cs).
         partial void showswitch(int addr);
-        // Redraws the EQ charts that show a register (issue on EQ charts).
+        // Redraws the EQ charts that show a register (Main.Eq.cs).
         partial void showeq(int addr);
     }
 }

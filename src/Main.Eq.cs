@@ -313,7 +313,7 @@ namespace WindowsFormsApplication1
         public bool loadregs(string path, List<int> only = null)
         {
             List<int[]> l = new List<int[]>();
-            string[] ns = new string[16];
+            string[] ns = new string[Dsp.names];
             try
             {
                 foreach (string s in File.ReadAllLines(path))
@@ -322,7 +322,7 @@ namespace WindowsFormsApplication1
                         continue;
                     string[] kv = s.Split(new char[] { '=' }, 2);
                     int a, v;
-                    if (kv.Length == 2 && only == null && kv[0].StartsWith("N") && int.TryParse(kv[0].Substring(1), out a) && a >= 0 && a < 16)
+                    if (kv.Length == 2 && only == null && kv[0].StartsWith("N") && int.TryParse(kv[0].Substring(1), out a) && a >= 0 && a < Dsp.names)
                     {
                         ns[a] = kv[1];
                         continue;

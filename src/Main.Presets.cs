@@ -172,8 +172,8 @@ namespace WindowsFormsApplication1
         private void dspname_Leave(object sender, EventArgs e)
         {
             string s = dspname.Text;
-            if (s.Length > 12)
-                s = s.Substring(0, 12);
+            if (s.Length > Dsp.namelen)
+                s = s.Substring(0, Dsp.namelen);
             if (pmode != 0 && s != pdspname[15 - pmode])
                 send_now_pname(16 - pmode, s);
             showname();
@@ -205,7 +205,7 @@ namespace WindowsFormsApplication1
         public void msavefile(string path)
         {
             List<string> l = new List<string>();
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < Dsp.names; i++)
                 l.Add("N" + i + "=" + (i < 15 ? pdspname[i] : ""));
             try
             {

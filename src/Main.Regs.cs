@@ -10,7 +10,7 @@ namespace WindowsFormsApplication1
     {
         // The DSP's registers 0x000-0x1FF as the program holds them. Every control, the device
         // link, the files and undo/redo read and write this one array.
-        public int[] reg = new int[0x200];
+        public int[] reg = new int[Dsp.regs];
         // The controls whose name carries a register: tbXX sliders, lbXX and msXX labels, ibXXX
         // boxes, comboBoxXX selectors.
         Dictionary<int, List<Control>> regctl = new Dictionary<int, List<Control>>();

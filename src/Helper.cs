@@ -13,7 +13,7 @@ namespace WindowsFormsApplication1
         /// </summary>
         public static double hexValueToDB(int val)
         {
-            double db= (double)val;
+            double db = val;
             db = 15 - db / 5;
             db = Math.Round(db,1);
             return db;

@@ -406,7 +406,7 @@ namespace WindowsFormsApplication1
         {
             if (showing || volctl == null)
                 return;
-            int d = 0;
+            int d;
             if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Right)
                 d = volctl.SmallChange;
             else if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Left)
